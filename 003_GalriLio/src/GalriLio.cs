@@ -18,6 +18,8 @@ namespace GalriLio {
         /// </summary>
         [DispId(1)]
         bool Initialize([In] bool bUseASPI);
+        [DispId(2)]
+        string LicenseCode { [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(3)]
         bool IsASPIAvailable();
         [DispId(4)]
@@ -58,6 +60,14 @@ namespace GalriLio {
     [Guid("639520A1-3657-493E-8326-C88A8E90B4A9")]
     [ComImport]
     public interface IDataImageX {
+        [DispId(1)]
+        int ImageID { get; set; }
+        [DispId(2)]
+        eVolumeTypeX VolumeType { get; set; }
+        [DispId(3)]
+        eISOLevelX ISOLevel { get; set; }
+        [DispId(4)]
+        bool UseFileDates { get; set; }
         [DispId(7)]
         bool IsImported();
         [DispId(8)]
@@ -73,6 +83,12 @@ namespace GalriLio {
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(12)]
         BootOptionsX GetBootOptions();
+        [DispId(13)]
+        int WriteSpeed { get; set; }
+        [DispId(14)]
+        bool BufferProtect { get; set; }
+        [DispId(15)]
+        eDataWriteModeX DataWriteMode { get; set; }
         [DispId(0x15)]
         bool AddDVDVideoLayout([In][MarshalAs(UnmanagedType.BStr)] string sVideoTSFolder);
         [return: MarshalAs(UnmanagedType.Interface)]
