@@ -28,11 +28,6 @@ namespace CamMobileOffice.B
 		private System.Windows.Forms.MenuItem menuItem3;
 		private System.Windows.Forms.Panel pVideoUnten;
 		private System.Windows.Forms.Panel pTreeView;
-		/// <summary>
-		/// Ticks every 50 ms.
-		/// </summary>
-		private System.Windows.Forms.Timer tVideoPlay;
-		private System.Windows.Forms.ToolTip toolTip1;
 		private System.Windows.Forms.MenuItem mITitelDatei;
 		private System.Windows.Forms.MenuItem mIProjektNeuAnlegen;
 		private System.Windows.Forms.MenuItem miProjektÖffnen;
@@ -71,18 +66,10 @@ namespace CamMobileOffice.B
 		/// not follow field names here.
 		/// </summary>
 		private System.Windows.Forms.MenuItem menuItem5;
-		/// <summary>
-		/// The report preview pPC and printDialog1 both use this document. Its BeginPrint,
-		/// PrintPage and EndPrint handlers therefore run for every preview render as well as for a
-		/// real print, and they must rebuild their page state each time.
-		/// </summary>
-		private System.Drawing.Printing.PrintDocument pD;
-		private System.Windows.Forms.PrintDialog printDialog1;
 		private System.Windows.Forms.MenuItem mIFeststellungSortieren;
 		private System.Windows.Forms.MenuItem mITitelExport;
 		private System.Windows.Forms.MenuItem mIZoom;
 		private System.Windows.Forms.MenuItem menuItem8;
-		private System.Windows.Forms.PictureBox pbTreeView;
 		private System.Windows.Forms.MenuItem miExportISYBAU;
 		private System.Windows.Forms.MenuItem rbLogoPositionKeinLogo;
 		private System.Windows.Forms.MenuItem rbLogoPositionRechts;
@@ -107,7 +94,6 @@ namespace CamMobileOffice.B
 		private System.Windows.Forms.MenuItem miHolländisch;
 		private System.Windows.Forms.MenuItem miNorwegisch;
 		private System.Windows.Forms.MenuItem menuItem6;
-		private System.Windows.Forms.MenuItem miKürzelZeigen;
 		private System.Windows.Forms.MenuItem mIFeststellungFotosAus;
 		private System.Windows.Forms.MenuItem miProjektBrennen;
 		private System.Windows.Forms.MenuItem mIAnsichtBreiteEinpassen;
@@ -117,7 +103,6 @@ namespace CamMobileOffice.B
 		private System.Windows.Forms.TabPage tbR2;
 		private System.Windows.Forms.TabPage tpR4;
 		private System.Windows.Forms.Button bPlayPause;
-		private System.Windows.Forms.Button bNeuFeststellung;
 		private System.Windows.Forms.Button bCopy;
 		private System.Windows.Forms.PictureBox pbZeitleiste;
 		private System.Windows.Forms.PictureBox pbBalken;
@@ -138,22 +123,11 @@ namespace CamMobileOffice.B
 		private System.Windows.Forms.MenuItem menuItem9;
 		private System.Windows.Forms.MenuItem menuItem10;
 		private System.Windows.Forms.MenuItem menuItem4;
-		private System.Windows.Forms.ComboBox cbMaßstab;
 		private System.Windows.Forms.TabPage tpVideo;
 		private System.Windows.Forms.Panel pHaltunggrafik;
-		private System.Windows.Forms.Panel pMainVideo;
-		private System.Windows.Forms.PictureBox pictureBoxHG;
 		private System.Windows.Forms.TabPage tpBericht;
-		private System.Windows.Forms.PrintPreviewControl pPC;
 		private System.Windows.Forms.TabControl tcMain;
 		private System.Windows.Forms.TabPage tpZusammenfassung;
-		private System.Windows.Forms.PrintPreviewControl ppcZusammenfassung;
-		/// <summary>
-		/// The summary preview ppcZusammenfassung renders this document. It is the only print
-		/// document with a QueryPageSettings handler, so page settings can change between its
-		/// pages.
-		/// </summary>
-		private System.Drawing.Printing.PrintDocument pdZusammenfassung;
 		private System.Windows.Forms.MenuItem mican3DExport;
 		/// <summary>
 		/// Ticks every 10000 ms, that is every 10 seconds.
@@ -162,6 +136,7 @@ namespace CamMobileOffice.B
 		/// <summary>
 		/// Owns tVideoPlay, tBericht, timer1 and toolTip1, so disposing this container disposes
 		/// them as well.
+		/// Released together with the form in Dispose, if it was created.
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 

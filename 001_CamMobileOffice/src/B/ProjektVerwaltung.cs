@@ -903,7 +903,7 @@ namespace CamMobileOffice.B
 					if (oldUntNr>untNr) untNr=oldUntNr;
 					if (ds1.T_Projekt[0].S_Austauschformat=="ATVM143-1999")
 					{
-						string scheinadr=System.IO.Path.Combine(tbProjekt1.Text,ds1.T_UntersuchungenATVM143_1999[i].S_FilmDateiName);
+						scheinadr=System.IO.Path.Combine(tbProjekt1.Text,ds1.T_UntersuchungenATVM143_1999[i].S_FilmDateiName);
 						string zieladr=System.IO.Path.Combine(fbd.SelectedPath,ds1.T_UntersuchungenATVM143_1999[i].S_FilmDateiName);
 						// The film name comes from the project file, so both the source and the
 						// target path are checked to stay inside their folders. Path.Combine
@@ -1026,7 +1026,7 @@ namespace CamMobileOffice.B
 					}
 					else if (ds1.T_Projekt[0].S_Austauschformat=="ISYBAU-2001")
 					{
-						string scheinadr=System.IO.Path.Combine(tbProjekt1.Text,ds1.T_UntersuchungenISYBAU_2001[i].S_FilmDateiName);
+						scheinadr=System.IO.Path.Combine(tbProjekt1.Text,ds1.T_UntersuchungenISYBAU_2001[i].S_FilmDateiName);
 						string zieladr=System.IO.Path.Combine(fbd.SelectedPath,ds1.T_UntersuchungenISYBAU_2001[i].S_FilmDateiName);
 						if (IstImOrdner(tbProjekt1.Text,scheinadr) && IstImOrdner(fbd.SelectedPath,zieladr) && System.IO.File.Exists(scheinadr))
 						{
@@ -1144,7 +1144,7 @@ namespace CamMobileOffice.B
 						System.Guid UID=System.Guid.NewGuid();
 						// Films for these formats are found by the pattern "U<number>.mpg" instead
 						// of a stored file name, so no folder check is applied here.
-						string scheinadr=System.IO.Path.Combine(tbProjekt1.Text,"U"+ ds1.tUntersuchung[i].S_UntersuchungNr.ToString()+".mpg");
+						scheinadr=System.IO.Path.Combine(tbProjekt1.Text,"U"+ ds1.tUntersuchung[i].S_UntersuchungNr.ToString()+".mpg");
 
 						if (System.IO.File.Exists(scheinadr))
 						{
@@ -1272,7 +1272,7 @@ namespace CamMobileOffice.B
 					{
 						// KKSP films always follow the pattern "U<number>.mpg". The target name
 						// keeps the source number because project 1 is not renumbered.
-						string scheinadr=System.IO.Path.Combine(tbProjekt1.Text,"U"+ ds1.T_UntersuchungenKKSP_2005[i].S_UntersuchungNr.ToString()+".mpg");
+						scheinadr=System.IO.Path.Combine(tbProjekt1.Text,"U"+ ds1.T_UntersuchungenKKSP_2005[i].S_UntersuchungNr.ToString()+".mpg");
 
 						if (System.IO.File.Exists(scheinadr))
 						{
@@ -1466,7 +1466,7 @@ namespace CamMobileOffice.B
 					untNr++;
 					if (ds2.T_Projekt[0].S_Austauschformat=="ATVM143-1999")
 					{
-						string scheinadr=System.IO.Path.Combine(tbProjekt2.Text,ds2.T_UntersuchungenATVM143_1999[i].S_FilmDateiName);
+						scheinadr=System.IO.Path.Combine(tbProjekt2.Text,ds2.T_UntersuchungenATVM143_1999[i].S_FilmDateiName);
 						// Only the source path needs the folder check here. The target name is
 						// built from untNr, not from the stored name.
 						if (IstImOrdner(tbProjekt2.Text,scheinadr) && System.IO.File.Exists(scheinadr))
@@ -1578,7 +1578,7 @@ namespace CamMobileOffice.B
 					}
 					else if ((ds2.T_Projekt[0].S_Austauschformat=="KKSP-2005")||(ds2.T_Projekt[0].S_Austauschformat=="My-KKSP-2005"))
 					{
-						string scheinadr=System.IO.Path.Combine(tbProjekt2.Text,"U"+ ds2.T_UntersuchungenKKSP_2005[i].S_UntersuchungNr.ToString()+".mpg");
+						scheinadr=System.IO.Path.Combine(tbProjekt2.Text,"U"+ ds2.T_UntersuchungenKKSP_2005[i].S_UntersuchungNr.ToString()+".mpg");
 
 						if (System.IO.File.Exists(scheinadr))
 						{
@@ -1743,7 +1743,7 @@ namespace CamMobileOffice.B
 					}
 					else if (ds2.T_Projekt[0].S_Austauschformat=="ISYBAU-2001")
 					{
-						string scheinadr=System.IO.Path.Combine(tbProjekt2.Text,ds2.T_UntersuchungenISYBAU_2001[i].S_FilmDateiName);
+						scheinadr=System.IO.Path.Combine(tbProjekt2.Text,ds2.T_UntersuchungenISYBAU_2001[i].S_FilmDateiName);
 						if (IstImOrdner(tbProjekt2.Text,scheinadr) && System.IO.File.Exists(scheinadr))
 						{
 							System.IO.File.Copy(scheinadr,System.IO.Path.Combine(fbd.SelectedPath,"U"+ untNr.ToString()+".mpg"),true);
@@ -1859,7 +1859,7 @@ namespace CamMobileOffice.B
 						// A new key is made here too, so project 2's inspections never reuse a
 						// project 1 key.
 						System.Guid UID=System.Guid.NewGuid();
-						string scheinadr=System.IO.Path.Combine(tbProjekt2.Text,"U"+ ds2.tUntersuchung[i].S_UntersuchungNr.ToString()+".mpg");
+						scheinadr=System.IO.Path.Combine(tbProjekt2.Text,"U"+ ds2.tUntersuchung[i].S_UntersuchungNr.ToString()+".mpg");
 						if (System.IO.File.Exists(scheinadr))
 						{
 							System.IO.File.Copy(scheinadr,System.IO.Path.Combine(fbd.SelectedPath,"U"+ untNr.ToString()+".mpg"),true);
