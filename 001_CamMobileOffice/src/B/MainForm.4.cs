@@ -8,6 +8,7 @@ namespace CamMobileOffice.B {
 	using CamMobileOffice.C;
 	using CamMobileOffice.P;
 	using CamMobileOffice.V;
+	using DB = CamMobileOffice.P.DB;
 	
 
 	public partial class MainForm : System.Windows.Forms.Form {
