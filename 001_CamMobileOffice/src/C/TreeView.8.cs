@@ -44,8 +44,6 @@ namespace CamMobileOffice.C
             public Guid FID;
         }
 
-        public static Untersuchung[] UntersuchungListe;
-
         /// <summary>
         /// AktUid and AktFid are indexes into UntersuchungListe and FeststellungListe, not the
         /// UntersuchungNr or FeststellungNr values; -1 means nothing is selected.
