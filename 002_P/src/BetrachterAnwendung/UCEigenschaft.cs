@@ -1,3 +1,4 @@
+using P = CamMobileOffice.P;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
