@@ -246,7 +246,7 @@ namespace CamMobileOffice.B
 
             if (C.DB.db.T_DruckenEinstellungen.Rows.Count == 0)
             {
-                C.DS.T_DruckenEinstellungenRow r;
+                P.DS.T_DruckenEinstellungenRow r;
                 r = C.DB.db.T_DruckenEinstellungen.NewT_DruckenEinstellungenRow();
                 C.DB.db.T_DruckenEinstellungen.AddT_DruckenEinstellungenRow(r);
             }
@@ -271,7 +271,7 @@ namespace CamMobileOffice.B
 
             if (C.DB.db.T_DruckenEinstellungen.Rows.Count == 0)
             {
-                C.DS.T_DruckenEinstellungenRow r;
+                P.DS.T_DruckenEinstellungenRow r;
                 r = C.DB.db.T_DruckenEinstellungen.NewT_DruckenEinstellungenRow();
                 C.DB.db.T_DruckenEinstellungen.AddT_DruckenEinstellungenRow(r);
             }
@@ -295,7 +295,7 @@ namespace CamMobileOffice.B
 
             if (C.DB.db.T_DruckenEinstellungen.Rows.Count == 0)
             {
-                 C.DS.T_DruckenEinstellungenRow r;
+                 P.DS.T_DruckenEinstellungenRow r;
                 r = C.DB.db.T_DruckenEinstellungen.NewT_DruckenEinstellungenRow();
                 C.DB.db.T_DruckenEinstellungen.AddT_DruckenEinstellungenRow(r);
             }

@@ -301,7 +301,7 @@ namespace CamMobileOffice.B
             // exists.
             if (C.DB.db.T_DruckenEinstellungen.Rows.Count == 0)
             {
-                C.DS.T_DruckenEinstellungenRow nQ = C.DB.db.T_DruckenEinstellungen.NewT_DruckenEinstellungenRow();
+                P.DS.T_DruckenEinstellungenRow nQ = C.DB.db.T_DruckenEinstellungen.NewT_DruckenEinstellungenRow();
                 C.DB.db.T_DruckenEinstellungen.AddT_DruckenEinstellungenRow(nQ);
             }
             this.rbLogoPositionLinks.Checked = false;

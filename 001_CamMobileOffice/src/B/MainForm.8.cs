@@ -663,7 +663,7 @@ namespace CamMobileOffice.B
             // Muss in C# erst hinzugefügt werden
             if (CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.Rows.Count == 0)
             {
-                CamMobileOffice.C.DS.T_ProgrammEinstellungenRow newrow = CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
+                CamMobileOffice.P.DS.T_ProgrammEinstellungenRow newrow = CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
                 CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.AddT_ProgrammEinstellungenRow(newrow);
             }
 
@@ -698,7 +698,7 @@ namespace CamMobileOffice.B
             // Muss in C# erst hinzugefügt werden
             if (CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.Rows.Count == 0)
             {
-                CamMobileOffice.C.DS.T_ProgrammEinstellungenRow newrow = CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
+                CamMobileOffice.P.DS.T_ProgrammEinstellungenRow newrow = CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
                 CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.AddT_ProgrammEinstellungenRow(newrow);
             }
 
@@ -727,7 +727,7 @@ namespace CamMobileOffice.B
             // Muss in C# erst hinzugefügt werden
             if (CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.Rows.Count == 0)
             {
-                CamMobileOffice.C.DS.T_ProgrammEinstellungenRow newrow = CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
+                CamMobileOffice.P.DS.T_ProgrammEinstellungenRow newrow = CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
                 CamMobileOffice.C.DB.db.T_ProgrammEinstellungen.AddT_ProgrammEinstellungenRow(newrow);
             }
 

@@ -415,7 +415,7 @@ namespace CamMobileOffice.B
             // indexer would throw.
             if (C.DB.db.T_ProgrammEinstellungen.Rows.Count == 0)
             {
-                C.DS.T_ProgrammEinstellungenRow mek = C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
+                P.DS.T_ProgrammEinstellungenRow mek = C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
                 C.DB.db.T_ProgrammEinstellungen.AddT_ProgrammEinstellungenRow(mek);
             }
 
@@ -447,7 +447,7 @@ namespace CamMobileOffice.B
             }
             if (C.DB.db.T_ProgrammEinstellungen.Rows.Count == 0)
             {
-                C.DS.T_ProgrammEinstellungenRow mek = C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
+                P.DS.T_ProgrammEinstellungenRow mek = C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
                 C.DB.db.T_ProgrammEinstellungen.AddT_ProgrammEinstellungenRow(mek);
             }
 
@@ -475,7 +475,7 @@ namespace CamMobileOffice.B
             }
             if (C.DB.db.T_ProgrammEinstellungen.Rows.Count == 0)
             {
-                C.DS.T_ProgrammEinstellungenRow mek = C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
+                P.DS.T_ProgrammEinstellungenRow mek = C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
                 C.DB.db.T_ProgrammEinstellungen.AddT_ProgrammEinstellungenRow(mek);
             }
 

@@ -2586,7 +2586,7 @@ namespace CamMobileOffice.F
             {
                 return;
             }
-            C.DS.T_FestwortspeicherRow r = C.DB.db.T_Festwortspeicher.NewT_FestwortspeicherRow();
+            P.DS.T_FestwortspeicherRow r = C.DB.db.T_Festwortspeicher.NewT_FestwortspeicherRow();
             r.S_Festwort = Eingabe;
             C.DB.db.T_Festwortspeicher.AddT_FestwortspeicherRow(r);
             C.DB.SaveConfig();

@@ -2740,7 +2740,7 @@ namespace CamMobileOffice.F
             String FestwortStr = TextTas.TastaturZeigen("","Festwortspeicher");
             if (FestwortStr == "") { return; }
 
-            C.DS.T_FestwortspeicherRow NeuesFestwortRow = C.DB.db.T_Festwortspeicher.NewT_FestwortspeicherRow();
+            P.DS.T_FestwortspeicherRow NeuesFestwortRow = C.DB.db.T_Festwortspeicher.NewT_FestwortspeicherRow();
             NeuesFestwortRow.S_Festwort = FestwortStr;
             // New rows are appended, so after reloading the list the last index is the new phrase.
             C.DB.db.T_Festwortspeicher.AddT_FestwortspeicherRow(NeuesFestwortRow);

@@ -157,7 +157,7 @@ namespace CamMobileOffice.P
                         bool gefunden = false;
                         // A text counts as present if any stored row has it, whatever its title,
                         // so a text stored under another title is not added again.
-                        foreach (CamMobileOffice.C.DS.T_TastaturSpeicherRow row in CamMobileOffice.C.DB.db.T_TastaturSpeicher.Rows)
+                        foreach (CamMobileOffice.P.DS.T_TastaturSpeicherRow row in CamMobileOffice.C.DB.db.T_TastaturSpeicher.Rows)
                         {
                             if (row.S_Text == Eigenschaften.S_EigenschaftText)
                             {
@@ -167,7 +167,7 @@ namespace CamMobileOffice.P
                         }
                         if (gefunden == false)
                         {
-                            CamMobileOffice.C.DS.T_TastaturSpeicherRow r = CamMobileOffice.C.DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
+                            CamMobileOffice.P.DS.T_TastaturSpeicherRow r = CamMobileOffice.C.DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
                             r.S_Titel = TastaturTitel;
                             // New suggestions start with a count of 0, as they have not been
                             // picked by the user yet.
@@ -200,7 +200,7 @@ namespace CamMobileOffice.P
                     if (Eigenschaften.S_GruppeNr == GruppeNr)
                     {
                         bool gefunden = false;
-                        foreach (CamMobileOffice.C.DS.T_TastaturSpeicherRow row in CamMobileOffice.C.DB.db.T_TastaturSpeicher.Rows)
+                        foreach (CamMobileOffice.P.DS.T_TastaturSpeicherRow row in CamMobileOffice.C.DB.db.T_TastaturSpeicher.Rows)
                         {
                             if (row.S_Text == Eigenschaften.S_EigenschaftText)
                             {
@@ -210,7 +210,7 @@ namespace CamMobileOffice.P
                         }
                         if (gefunden == false)
                         {
-                            CamMobileOffice.C.DS.T_TastaturSpeicherRow r = CamMobileOffice.C.DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
+                            CamMobileOffice.P.DS.T_TastaturSpeicherRow r = CamMobileOffice.C.DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
                             r.S_Titel = TastaturTitel;
                             r.S_AnzahlGewählt = 0;
                             r.S_Text = Eigenschaften.S_EigenschaftText;

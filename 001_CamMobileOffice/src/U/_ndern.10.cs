@@ -157,7 +157,7 @@ namespace CamMobileOffice.U
                   // Preset texts are compared by S_Text alone, so a text already stored under
                   // another title is not added again, and clicking the same button twice adds
                   // nothing new.
-                  foreach (C.DS.T_TastaturSpeicherRow Row3 in C.DB.db.T_TastaturSpeicher.Rows)
+                  foreach (P.DS.T_TastaturSpeicherRow Row3 in C.DB.db.T_TastaturSpeicher.Rows)
                   {
                      if (Row3.S_Text == Row2.S_EigenschaftText)
                      {
@@ -167,7 +167,7 @@ namespace CamMobileOffice.U
                   }
                   if (BoolExists == false)
                   {
-                     C.DS.T_TastaturSpeicherRow NewRow = C.DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
+                     P.DS.T_TastaturSpeicherRow NewRow = C.DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
                      NewRow.S_Titel = (string)MyVergabebereich;
                      // New presets start with a selection count of zero.
                      NewRow.S_AnzahlGewählt = 0;
@@ -191,7 +191,7 @@ namespace CamMobileOffice.U
                if (Row2.S_GruppeNr == MyUntersuchungEigenschaftGruppeNr2)
                {
                   bool BoolExists = false;
-                  foreach (C.DS.T_TastaturSpeicherRow Row3 in C.DB.db.T_TastaturSpeicher.Rows)
+                  foreach (P.DS.T_TastaturSpeicherRow Row3 in C.DB.db.T_TastaturSpeicher.Rows)
                   {
                      if (Row3.S_Text == Row2.S_EigenschaftText)
                      {
@@ -201,7 +201,7 @@ namespace CamMobileOffice.U
                   }
                   if (BoolExists == false)
                   {
-                     C.DS.T_TastaturSpeicherRow NewRow = C.DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
+                     P.DS.T_TastaturSpeicherRow NewRow = C.DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
                      NewRow.S_Titel = (string)MyVergabebereich2;
                      NewRow.S_AnzahlGewählt = 0;
                      NewRow.S_Text = (string)Row2.S_EigenschaftText;
