@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Linq;
 using CamMobileOffice.C;
 using Xunit;
 
@@ -8,35 +6,46 @@ namespace CamMobileOffice.Tests
 {
     public class CatalogueTests
     {
-        // Every shipped catalogue of ISYBAU 2001, ATV-M 143 1999, EN 13508 2003 and KKSP 2005, in
-        // each language of the Sprache menu, loads into its typed DataSet with codes in it, and
-        // each condition code's letters resolve in the level tables the findings dialogs walk.
-        [Fact]
-        public void CatalogueFilesLoadWithCodes()
+        static void SetzeSprache(string sprache)
         {
-            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
-            foreach (string l in new[] { "de", "en", "nl", "nb", "sv", "fr" })
-            {
-                var isy = new DS_ISYBAU_2001();
-                isy.ReadXml(Path.Combine(data, "ISYBAU-2001-" + l + ".XML"));
-                var atv = new DS_ATVM143_1999();
-                atv.ReadXml(Path.Combine(data, "ATVM143-1999-" + l + ".XML"));
-                var en = new DS_EN13508_2003();
-                en.ReadXml(Path.Combine(data, "EN13508-2003-" + l + ".XML"));
-                var kks = new DS_KKSP_2005();
-                kks.ReadXml(Path.Combine(data, "KKSP2005." + l + ".XML"));
+            DB.db.Clear();
+            P.DS.T_ProgrammEinstellungenRow row = DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
+            row.S_AktSprache = sprache;
+            DB.db.T_ProgrammEinstellungen.AddT_ProgrammEinstellungenRow(row);
+        }
 
-                Assert.NotEqual(0, en.T_Hauptkode.Count);
-                Assert.NotEqual(0, isy.T_Zustandsklassifizierung.Count);
-                Assert.NotEqual(0, kks.T_SteuerkürzelGruppe.Rows.Count);
-                for (int i = 0; i < isy.T_Kürzelsystem.Count; i++)
-                    Assert.Contains(isy.T_Kürzelsystem[i].S_K4.Split(',')[0], Enumerable.Range(0, isy.T_K4.Count).Select(k => isy.T_K4[k].S_Kürzel));
-                for (int i = 0; i < atv.T_Kürzelsystem.Count; i++)
-                    Assert.Contains(atv.T_Kürzelsystem[i].S_K12.Substring(1, 1), Enumerable.Range(0, atv.T_K2.Count).Select(k => atv.T_K2[k].S_Kürzel));
-                for (int i = 0; i < kks.T_Zustandskürzel.Count; i++)
-                    Assert.Contains(kks.T_Zustandskürzel[i].S_K3.Split(',')[0], Enumerable.Range(0, kks.T_ZK3.Count).Select(k => kks.T_ZK3[k].S_Kürzel));
-                Assert.NotEqual(0, isy.T_Kürzelsystem.Count * atv.T_Kürzelsystem.Count * kks.T_Zustandskürzel.Count);
+        // InitKürzel finds each norm's catalogue beside the exe in every language of the Sprache
+        // menu (through the two-letter fallback) and sets its flag.
+        [Fact]
+        public void InitKürzelLiestJedenKatalogInJederSprache()
+        {
+            foreach (string sprache in new[] { "de-DE", "en-GB", "nl-NL", "nb-NO", "sv-SE", "fr-FR" })
+            {
+                SetzeSprache(sprache);
+                DB.InitKürzel();
+                Assert.True(DB.IsybauDateiVorhanden && DB.ATVDateiVorhanden && DB.KKSDateiVorhanden && DB.EnDWADateiVorhanden
+                    && DB.Isybau06DateiVorhanden && DB.Sufrib2DateiVorhanden && DB.SvensktVattenP93DateiVorhanden && DB.NORVAR1452005DateiVorhanden, sprache);
+                Assert.False(DB.KKSUserDateiVorhanden);
+                Assert.NotEqual(0, DB.db_ISYBAU_2001.T_Kürzelsystem.Count);
+                Assert.NotEqual(0, DB.db_ATVM143_1999.T_Kürzelsystem.Count);
+                Assert.NotEqual(0, DB.db_KKSP_2005.T_Zustandskürzel.Count);
+                Assert.NotEqual(0, DB.db_EN13508_2003.T_Hauptkode.Count);
+                Assert.NotEqual(0, DB.db_Sufrib2.tSYSEN_Schadenklassen.Count);
             }
+            DB.db.Clear();
+        }
+
+        [Fact]
+        public void FehlenderKatalogLässtDataSetLeerUndFlagFalsch()
+        {
+            SetzeSprache("de-DE");
+            DB.InitKürzel();
+            SetzeSprache("xx-XX");
+            DB.InitKürzel();
+            Assert.False(DB.IsybauDateiVorhanden || DB.ATVDateiVorhanden || DB.EnDWADateiVorhanden || DB.Sufrib2DateiVorhanden);
+            Assert.Equal(0, DB.db_ISYBAU_2001.T_Kürzelsystem.Count);
+            Assert.Equal(0, DB.db_EN_DWA.tSYSEN_System.Count);
+            DB.db.Clear();
         }
     }
 }

@@ -12,16 +12,20 @@ namespace CamMobileOffice.Tests
     {
         static readonly string[] Sprachen = { "de-DE", "en-GB", "nl-NL", "nb-NO", "sv-SE", "fr-FR" };
 
+        // The language comes from the settings row, as the Sprache menu stores it in Config.xml.
         static void MitSprache(string sprache, Action a)
         {
             CultureInfo alt = Thread.CurrentThread.CurrentUICulture;
-            Thread.CurrentThread.CurrentUICulture = new CultureInfo(sprache);
+            C.DB.db.T_ProgrammEinstellungen.Clear();
+            P.DS.T_ProgrammEinstellungenRow row = C.DB.db.T_ProgrammEinstellungen.NewT_ProgrammEinstellungenRow();
+            row.S_AktSprache = sprache;
+            C.DB.db.T_ProgrammEinstellungen.AddT_ProgrammEinstellungenRow(row);
             res.InitResourceTexte();
             try { a(); }
             finally
             {
+                C.DB.db.T_ProgrammEinstellungen.Clear();
                 Thread.CurrentThread.CurrentUICulture = alt;
-                res.InitResourceTexte();
             }
         }
 

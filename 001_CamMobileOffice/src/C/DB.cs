@@ -61,7 +61,7 @@ namespace CamMobileOffice.C
                 return Color.Black;
 
             // Needs at least one T_Projekt row, or the index throws.
-            string norm = db.T_Projekt[0].S_Austauschformat;
+            string norm = P.DB.db.T_Projekt[0].S_Austauschformat;
             for (int i = 0; i < db.T_Schadenskürzel.Rows.Count; i++)
             {
                 // The first matching catalogue and class wins. S_Farbe is read as a packed ARGB

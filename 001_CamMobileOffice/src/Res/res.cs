@@ -20,12 +20,13 @@ namespace CamMobileOffice.Res
         private static CultureInfo Sprache;
 
         /// <summary>
-        /// Takes the thread's UI culture (set from C.DB.AktSprache at the start) as the language
-        /// of all later texts.
+        /// Takes the language of the settings (C.DB.AktSprache) for all later texts, and for the
+        /// resource managers C.DB.Emgr and C.DB.Tmgr through the thread's UI culture.
         /// </summary>
         public static void InitResourceTexte()
         {
-            Sprache = Thread.CurrentThread.CurrentUICulture;
+            Sprache = new CultureInfo(C.DB.AktSprache);
+            Thread.CurrentThread.CurrentUICulture = Sprache;
         }
 
         /// <summary>
