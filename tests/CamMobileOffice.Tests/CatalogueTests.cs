@@ -31,6 +31,9 @@ namespace CamMobileOffice.Tests
                 Assert.NotEqual(0, DB.db_KKSP_2005.T_Zustandskürzel.Count);
                 Assert.NotEqual(0, DB.db_EN13508_2003.T_Hauptkode.Count);
                 Assert.NotEqual(0, DB.db_Sufrib2.tSYSEN_Schadenklassen.Count);
+                foreach (DS_EN_DWA en in new[] { DB.db_EN_DWA, DB.db_Isybau06, DB.db_Sufrib2, DB.db_SvensktVattenP93, DB.db_NORVAR1452005 })
+                    Assert.True(en.tSYSEN_System.Count > 0 && en.tSYSEN_Charakterisierung1Auswahlliste.Count > 0
+                        && en.tProjektEigenschaften.Count > 0 && en.tUntersuchungEigenschaften.Count > 0, sprache);
             }
             DB.db.Clear();
         }
