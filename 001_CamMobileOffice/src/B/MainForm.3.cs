@@ -11,8 +11,6 @@ using Microsoft.Win32;
 
 using CamMobileOffice.Res;
 using CamMobileOffice.C;
-using CamMobileOffice.DialogMenu;
-using CamMobileOffice.DialogProzess;
 
 
 namespace CamMobileOffice.B

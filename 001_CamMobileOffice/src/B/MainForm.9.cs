@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CamMobileOffice.Res;
 using System.Diagnostics;
 using System.IO;
-using CamMobileOffice.K.Report;
 
 namespace CamMobileOffice.B
 {

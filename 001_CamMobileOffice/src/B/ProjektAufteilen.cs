@@ -12,7 +12,6 @@ using CamMobileOffice.E;
 using WIBU;
 using NineRays.MagneticForms;
 using NineRays.Windows.Forms;
-using DWAKT208Editor;
 
 namespace CamMobileOffice.B
 {

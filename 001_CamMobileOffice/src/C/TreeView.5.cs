@@ -29,19 +29,19 @@ namespace CamMobileOffice.C
                     // Format names are compared exactly and case-sensitively. An unknown format
                     // matches no branch, so nothing is deleted, but the report flag below is still
                     // set.
-                    if (DB.AktAustauschFormat == "ATVM143-1999")
+                    if (P.DB.AktAustauschFormat == "ATVM143-1999")
                     {
                         // The confirmation reads the row's long text before Delete, because the
                         // row can no longer be read for display once it is deleted. AktFid is used
                         // directly as the row index into this table.
-                        if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.FeststellungEndgültigLöschen), DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_Langtext), "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                        if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.FeststellungEndgültigLöschen), P.DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_Langtext), "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                         {
                             return;
                         }
                         // Delete is followed at once by Save(true), so the removal is written out
                         // before the tree and graphic are rebuilt from the data.
-                        DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].Delete();
-                        DB.Save(true);
+                        P.DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].Delete();
+                        P.DB.Save(true);
                         Init();
                         ListeNeuZeichnen();
                         // The pipe graphic is rebuilt only after a delete, not after an edit,
@@ -51,14 +51,14 @@ namespace CamMobileOffice.C
                         // stays on the inspection the finding was removed from.
                         UntersuchungListe[MainForm.AktUid].Aufgeklappt = true;
                     }
-                    if (DB.AktAustauschFormat == "ISYBAU-2001")
+                    if (P.DB.AktAustauschFormat == "ISYBAU-2001")
                     {
-                        if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.FeststellungEndgültigLöschen), DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_Langtext), "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                        if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.FeststellungEndgültigLöschen), P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_Langtext), "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                         {
                             return;
                         }
-                        DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].Delete();
-                        DB.Save(true);
+                        P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].Delete();
+                        P.DB.Save(true);
                         Init();
                         ListeNeuZeichnen();
                         V.HG.InitHaltungsGrafikVideo();
@@ -66,41 +66,41 @@ namespace CamMobileOffice.C
                     }
                     // These five formats share one table, tFeststellung, with the columns sText,
                     // sStationierung, sUID and sFotoZeigen instead of the S_ columns.
-                    if (((DB.AktAustauschFormat == "DWA-M 149-2") || (DB.AktAustauschFormat == "Isybau 2006 Leitung")) || ((DB.AktAustauschFormat == "Sufrib2") || (DB.AktAustauschFormat == "Svenskt VattenP93") || (DB.AktAustauschFormat == "NORVAR 145-2005")))
+                    if (((P.DB.AktAustauschFormat == "DWA-M 149-2") || (P.DB.AktAustauschFormat == "Isybau 2006 Leitung")) || ((P.DB.AktAustauschFormat == "Sufrib2") || (P.DB.AktAustauschFormat == "Svenskt VattenP93") || (P.DB.AktAustauschFormat == "NORVAR 145-2005")))
                     {
-                        if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.FeststellungEndgültigLöschen), DB.db.tFeststellung[MainForm.AktFid].sText), "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                        if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.FeststellungEndgültigLöschen), P.DB.db.tFeststellung[MainForm.AktFid].sText), "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                         {
                             return;
                         }
-                        DB.db.tFeststellung[MainForm.AktFid].Delete();
-                        DB.Save(true);
+                        P.DB.db.tFeststellung[MainForm.AktFid].Delete();
+                        P.DB.Save(true);
                         Init();
                         ListeNeuZeichnen();
                         V.HG.InitHaltungsGrafikVideo();
                         UntersuchungListe[MainForm.AktUid].Aufgeklappt = true;
                     }
-                    if (DB.AktAustauschFormat == "KKSP-2005")
+                    if (P.DB.AktAustauschFormat == "KKSP-2005")
                     {
-                        if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.FeststellungEndgültigLöschen), DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_Langtext), "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                        if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.FeststellungEndgültigLöschen), P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_Langtext), "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                         {
                             return;
                         }
-                        DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].Delete();
-                        DB.Save(true);
+                        P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].Delete();
+                        P.DB.Save(true);
                         Init();
                         ListeNeuZeichnen();
                         V.HG.InitHaltungsGrafikVideo();
                         UntersuchungListe[MainForm.AktUid].Aufgeklappt = true;
                     }
                     // My-KKSP-2005 works on the same KKSP-2005 table and dialog as KKSP-2005.
-                    if (DB.AktAustauschFormat == "My-KKSP-2005")
+                    if (P.DB.AktAustauschFormat == "My-KKSP-2005")
                     {
-                        if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.FeststellungEndgültigLöschen), DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_Langtext), "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                        if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.FeststellungEndgültigLöschen), P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_Langtext), "Achtung", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                         {
                             return;
                         }
-                        DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].Delete();
-                        DB.Save(true);
+                        P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].Delete();
+                        P.DB.Save(true);
                         Init();
                         ListeNeuZeichnen();
                         V.HG.InitHaltungsGrafikVideo();
@@ -130,12 +130,12 @@ namespace CamMobileOffice.C
                 }
                 else
                 {
-                    if (DB.AktAustauschFormat == "ATVM143-1999")
+                    if (P.DB.AktAustauschFormat == "ATVM143-1999")
                     {
                         // The station is published through MainForm.AktPosInMeter before the
                         // dialog is created, so the dialog starts at the finding's position.
-                        MainForm.AktPosInMeter = DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_Stationierung;
-                        string str = DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_SteuerZustandsKürzel;
+                        MainForm.AktPosInMeter = P.DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_Stationierung;
+                        string str = P.DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_SteuerZustandsKürzel;
                         F_Feststellung_ATVM143_1999 ewert = new F_Feststellung_ATVM143_1999();
                         // Places the dialog at the bottom-right corner of the active window. For
                         // example, a window at X=100 that is 800 wide and a dialog 300 wide give
@@ -143,8 +143,8 @@ namespace CamMobileOffice.C
                         ewert.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert.Height);
                         // The old inspection and finding numbers let the dialog identify the
                         // record being edited.
-                        ewert.AltUntersuchungNr = DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_UntersuchungNr;
-                        ewert.AltFeststellungNr = DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_FeststellungNr;
+                        ewert.AltUntersuchungNr = P.DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_UntersuchungNr;
+                        ewert.AltFeststellungNr = P.DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_FeststellungNr;
                         // Cancel returns before any refresh, so the tree and report keep their
                         // current state.
                         if (ewert.ShowDialog() == DialogResult.Cancel)
@@ -152,23 +152,23 @@ namespace CamMobileOffice.C
                             return;
                         }
                     }
-                    if (DB.AktAustauschFormat == "ISYBAU-2001")
+                    if (P.DB.AktAustauschFormat == "ISYBAU-2001")
                     {
-                        MainForm.AktPosInMeter = DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_Stationierung;
-                        string str2 = DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_SteuerZustandsKürzel;
+                        MainForm.AktPosInMeter = P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_Stationierung;
+                        string str2 = P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_SteuerZustandsKürzel;
                         F_Feststellung_ISYBAU_2001 ewert2 = new F_Feststellung_ISYBAU_2001();
                         ewert2.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert2.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert2.Height);
-                        ewert2.AltUntersuchungNr = DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_UntersuchungNr;
-                        ewert2.AltFeststellungNr = DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_FeststellungNr;
+                        ewert2.AltUntersuchungNr = P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_UntersuchungNr;
+                        ewert2.AltFeststellungNr = P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_FeststellungNr;
                         if (ewert2.ShowDialog() == DialogResult.Cancel)
                         {
                             return;
                         }
                     }
-                    if (((DB.AktAustauschFormat == "DWA-M 149-2") || (DB.AktAustauschFormat == "Isybau 2006 Leitung")) || ((DB.AktAustauschFormat == "Sufrib2") || (DB.AktAustauschFormat == "Svenskt VattenP93") || (DB.AktAustauschFormat == "NORVAR 145-2005")))
+                    if (((P.DB.AktAustauschFormat == "DWA-M 149-2") || (P.DB.AktAustauschFormat == "Isybau 2006 Leitung")) || ((P.DB.AktAustauschFormat == "Sufrib2") || (P.DB.AktAustauschFormat == "Svenskt VattenP93") || (P.DB.AktAustauschFormat == "NORVAR 145-2005")))
                     {
-                        MainForm.AktPosInMeter = DB.db.tFeststellung[MainForm.AktFid].sStationierung;
-                        string str3 = DB.db.tFeststellung[MainForm.AktFid].sInspektionsCode;
+                        MainForm.AktPosInMeter = P.DB.db.tFeststellung[MainForm.AktFid].sStationierung;
+                        string str3 = P.DB.db.tFeststellung[MainForm.AktFid].sInspektionsCode;
                         F_EN_DWA_Zustand ewert3 = new F_EN_DWA_Zustand();
                         ewert3.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert3.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert3.Height);
                         // The shared-table dialog gets fixed old numbers of 1. Its record is not
@@ -180,27 +180,27 @@ namespace CamMobileOffice.C
                             return;
                         }
                     }
-                    if (DB.AktAustauschFormat == "KKSP-2005")
+                    if (P.DB.AktAustauschFormat == "KKSP-2005")
                     {
-                        MainForm.AktPosInMeter = DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_Stationierung;
-                        string str4 = DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_SteuerZustandsKürzel;
+                        MainForm.AktPosInMeter = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_Stationierung;
+                        string str4 = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_SteuerZustandsKürzel;
                         F_Feststellung_KKSP_2005 ewert4 = new F_Feststellung_KKSP_2005();
                         ewert4.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert4.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert4.Height);
-                        ewert4.AltUntersuchungNr = DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_UntersuchungNr;
-                        ewert4.AltFeststellungNr = DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_FeststellungNr;
+                        ewert4.AltUntersuchungNr = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_UntersuchungNr;
+                        ewert4.AltFeststellungNr = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_FeststellungNr;
                         if (ewert4.ShowDialog() == DialogResult.Cancel)
                         {
                             return;
                         }
                     }
-                    if (DB.AktAustauschFormat == "My-KKSP-2005")
+                    if (P.DB.AktAustauschFormat == "My-KKSP-2005")
                     {
-                        MainForm.AktPosInMeter = DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_Stationierung;
-                        string str5 = DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_SteuerZustandsKürzel;
+                        MainForm.AktPosInMeter = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_Stationierung;
+                        string str5 = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_SteuerZustandsKürzel;
                         F_Feststellung_KKSP_2005 ewert5 = new F_Feststellung_KKSP_2005();
                         ewert5.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert5.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert5.Height);
-                        ewert5.AltUntersuchungNr = DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_UntersuchungNr;
-                        ewert5.AltFeststellungNr = DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_FeststellungNr;
+                        ewert5.AltUntersuchungNr = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_UntersuchungNr;
+                        ewert5.AltFeststellungNr = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_FeststellungNr;
                         if (ewert5.ShowDialog() == DialogResult.Cancel)
                         {
                             return;
@@ -228,65 +228,65 @@ namespace CamMobileOffice.C
         {
             if (MainForm.CheckBerechtigung(MainForm.Berechtigung.FotosAlleAus))
             {
-                if (DB.AktAustauschFormat == "ATVM143-1999")
+                if (P.DB.AktAustauschFormat == "ATVM143-1999")
                 {
                     // The loop bound is Count-1 inclusive. An empty table gives -1, so the loop
                     // body never runs.
-                    int num2 = DB.db.T_FeststellungenATVM143_1999.Rows.Count - 1;
+                    int num2 = P.DB.db.T_FeststellungenATVM143_1999.Rows.Count - 1;
                     for (int i = 0; i <= num2; i++)
                     {
                         // Rows whose photo flag is null are skipped and stay null, so only
                         // findings that carry the flag are switched. Rows are matched by
                         // inspection number against MainForm.AktUntersuchungNr.
-                        if ((DB.db.T_FeststellungenATVM143_1999[i].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !DB.db.T_FeststellungenATVM143_1999[i].IsS_FotoZeigenNull())
+                        if ((P.DB.db.T_FeststellungenATVM143_1999[i].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !P.DB.db.T_FeststellungenATVM143_1999[i].IsS_FotoZeigenNull())
                         {
-                            DB.db.T_FeststellungenATVM143_1999[i].S_FotoZeigen = false;
+                            P.DB.db.T_FeststellungenATVM143_1999[i].S_FotoZeigen = false;
                         }
                     }
                 }
-                if (DB.AktAustauschFormat == "ISYBAU-2001")
+                if (P.DB.AktAustauschFormat == "ISYBAU-2001")
                 {
-                    int num3 = DB.db.T_FeststellungenISYBAU_2001.Rows.Count - 1;
+                    int num3 = P.DB.db.T_FeststellungenISYBAU_2001.Rows.Count - 1;
                     for (int j = 0; j <= num3; j++)
                     {
-                        if ((DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoZeigenNull())
+                        if ((P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoZeigenNull())
                         {
-                            DB.db.T_FeststellungenISYBAU_2001[j].S_FotoZeigen = false;
+                            P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoZeigen = false;
                         }
                     }
                 }
                 // The shared table has no inspection number. Its rows are matched by sUID against
                 // the sUID of the inspection row at index AktUid.
-                if (((DB.AktAustauschFormat == "DWA-M 149-2") || (DB.AktAustauschFormat == "Isybau 2006 Leitung")) || ((DB.AktAustauschFormat == "Sufrib2") || (DB.AktAustauschFormat == "Svenskt VattenP93") || (DB.AktAustauschFormat == "NORVAR 145-2005")))
+                if (((P.DB.AktAustauschFormat == "DWA-M 149-2") || (P.DB.AktAustauschFormat == "Isybau 2006 Leitung")) || ((P.DB.AktAustauschFormat == "Sufrib2") || (P.DB.AktAustauschFormat == "Svenskt VattenP93") || (P.DB.AktAustauschFormat == "NORVAR 145-2005")))
                 {
-                    int num4 = DB.db.tFeststellung.Rows.Count - 1;
+                    int num4 = P.DB.db.tFeststellung.Rows.Count - 1;
                     for (int k = 0; k <= num4; k++)
                     {
-                        if ((DB.db.tFeststellung[k].sUID == DB.db.tUntersuchung[MainForm.AktUid].sUID) && !DB.db.tFeststellung[k].IssFotoZeigenNull())
+                        if ((P.DB.db.tFeststellung[k].sUID == P.DB.db.tUntersuchung[MainForm.AktUid].sUID) && !P.DB.db.tFeststellung[k].IssFotoZeigenNull())
                         {
-                            DB.db.tFeststellung[k].sFotoZeigen = false;
+                            P.DB.db.tFeststellung[k].sFotoZeigen = false;
                         }
                     }
                 }
-                if (DB.AktAustauschFormat == "KKSP-2005")
+                if (P.DB.AktAustauschFormat == "KKSP-2005")
                 {
-                    int num5 = DB.db.T_FeststellungenKKSP_2005.Rows.Count - 1;
+                    int num5 = P.DB.db.T_FeststellungenKKSP_2005.Rows.Count - 1;
                     for (int m = 0; m <= num5; m++)
                     {
-                        if ((DB.db.T_FeststellungenKKSP_2005[m].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !DB.db.T_FeststellungenKKSP_2005[m].IsS_FotoZeigenNull())
+                        if ((P.DB.db.T_FeststellungenKKSP_2005[m].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !P.DB.db.T_FeststellungenKKSP_2005[m].IsS_FotoZeigenNull())
                         {
-                            DB.db.T_FeststellungenKKSP_2005[m].S_FotoZeigen = false;
+                            P.DB.db.T_FeststellungenKKSP_2005[m].S_FotoZeigen = false;
                         }
                     }
                 }
-                if (DB.AktAustauschFormat == "My-KKSP-2005")
+                if (P.DB.AktAustauschFormat == "My-KKSP-2005")
                 {
-                    int num6 = DB.db.T_FeststellungenKKSP_2005.Rows.Count - 1;
+                    int num6 = P.DB.db.T_FeststellungenKKSP_2005.Rows.Count - 1;
                     for (int n = 0; n <= num6; n++)
                     {
-                        if ((DB.db.T_FeststellungenKKSP_2005[n].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !DB.db.T_FeststellungenKKSP_2005[n].IsS_FotoZeigenNull())
+                        if ((P.DB.db.T_FeststellungenKKSP_2005[n].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !P.DB.db.T_FeststellungenKKSP_2005[n].IsS_FotoZeigenNull())
                         {
-                            DB.db.T_FeststellungenKKSP_2005[n].S_FotoZeigen = false;
+                            P.DB.db.T_FeststellungenKKSP_2005[n].S_FotoZeigen = false;
                         }
                     }
                 }
@@ -310,60 +310,60 @@ namespace CamMobileOffice.C
         {
             if (MainForm.CheckBerechtigung(MainForm.Berechtigung.FotosAlleEin))
             {
-                if (DB.AktAustauschFormat == "ATVM143-1999")
+                if (P.DB.AktAustauschFormat == "ATVM143-1999")
                 {
-                    int num2 = DB.db.T_FeststellungenATVM143_1999.Rows.Count - 1;
+                    int num2 = P.DB.db.T_FeststellungenATVM143_1999.Rows.Count - 1;
                     for (int i = 0; i <= num2; i++)
                     {
-                        if ((DB.db.T_FeststellungenATVM143_1999[i].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !DB.db.T_FeststellungenATVM143_1999[i].IsS_FotoZeigenNull())
+                        if ((P.DB.db.T_FeststellungenATVM143_1999[i].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !P.DB.db.T_FeststellungenATVM143_1999[i].IsS_FotoZeigenNull())
                         {
-                            DB.db.T_FeststellungenATVM143_1999[i].S_FotoZeigen = true;
+                            P.DB.db.T_FeststellungenATVM143_1999[i].S_FotoZeigen = true;
                         }
                     }
                 }
-                if (DB.AktAustauschFormat == "ISYBAU-2001")
+                if (P.DB.AktAustauschFormat == "ISYBAU-2001")
                 {
-                    int num3 = DB.db.T_FeststellungenISYBAU_2001.Rows.Count - 1;
+                    int num3 = P.DB.db.T_FeststellungenISYBAU_2001.Rows.Count - 1;
                     for (int j = 0; j <= num3; j++)
                     {
-                        if ((DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoZeigenNull())
+                        if ((P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoZeigenNull())
                         {
-                            DB.db.T_FeststellungenISYBAU_2001[j].S_FotoZeigen = true;
+                            P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoZeigen = true;
                         }
                     }
                 }
-                if (((DB.AktAustauschFormat == "DWA-M 149-2") || (DB.AktAustauschFormat == "Isybau 2006 Leitung")) || ((DB.AktAustauschFormat == "Sufrib2") || (DB.AktAustauschFormat == "Svenskt VattenP93") || (DB.AktAustauschFormat == "NORVAR 145-2005")))
+                if (((P.DB.AktAustauschFormat == "DWA-M 149-2") || (P.DB.AktAustauschFormat == "Isybau 2006 Leitung")) || ((P.DB.AktAustauschFormat == "Sufrib2") || (P.DB.AktAustauschFormat == "Svenskt VattenP93") || (P.DB.AktAustauschFormat == "NORVAR 145-2005")))
                 {
-                    int num4 = DB.db.tFeststellung.Rows.Count - 1;
+                    int num4 = P.DB.db.tFeststellung.Rows.Count - 1;
                     for (int k = 0; k <= num4; k++)
                     {
                         // As in the off case, shared-table rows are matched through the sUID of
                         // tUntersuchung[AktUid] rather than by an inspection number.
-                        if ((DB.db.tFeststellung[k].sUID == DB.db.tUntersuchung[MainForm.AktUid].sUID) && !DB.db.tFeststellung[k].IssFotoZeigenNull())
+                        if ((P.DB.db.tFeststellung[k].sUID == P.DB.db.tUntersuchung[MainForm.AktUid].sUID) && !P.DB.db.tFeststellung[k].IssFotoZeigenNull())
                         {
-                            DB.db.tFeststellung[k].sFotoZeigen = true;
+                            P.DB.db.tFeststellung[k].sFotoZeigen = true;
                         }
                     }
                 }
-                if (DB.AktAustauschFormat == "KKSP-2005")
+                if (P.DB.AktAustauschFormat == "KKSP-2005")
                 {
-                    int num5 = DB.db.T_FeststellungenKKSP_2005.Rows.Count - 1;
+                    int num5 = P.DB.db.T_FeststellungenKKSP_2005.Rows.Count - 1;
                     for (int m = 0; m <= num5; m++)
                     {
-                        if ((DB.db.T_FeststellungenKKSP_2005[m].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !DB.db.T_FeststellungenKKSP_2005[m].IsS_FotoZeigenNull())
+                        if ((P.DB.db.T_FeststellungenKKSP_2005[m].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !P.DB.db.T_FeststellungenKKSP_2005[m].IsS_FotoZeigenNull())
                         {
-                            DB.db.T_FeststellungenKKSP_2005[m].S_FotoZeigen = true;
+                            P.DB.db.T_FeststellungenKKSP_2005[m].S_FotoZeigen = true;
                         }
                     }
                 }
-                if (DB.AktAustauschFormat == "My-KKSP-2005")
+                if (P.DB.AktAustauschFormat == "My-KKSP-2005")
                 {
-                    int num6 = DB.db.T_FeststellungenKKSP_2005.Rows.Count - 1;
+                    int num6 = P.DB.db.T_FeststellungenKKSP_2005.Rows.Count - 1;
                     for (int n = 0; n <= num6; n++)
                     {
-                        if ((DB.db.T_FeststellungenKKSP_2005[n].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !DB.db.T_FeststellungenKKSP_2005[n].IsS_FotoZeigenNull())
+                        if ((P.DB.db.T_FeststellungenKKSP_2005[n].S_UntersuchungNr == MainForm.AktUntersuchungNr) && !P.DB.db.T_FeststellungenKKSP_2005[n].IsS_FotoZeigenNull())
                         {
-                            DB.db.T_FeststellungenKKSP_2005[n].S_FotoZeigen = true;
+                            P.DB.db.T_FeststellungenKKSP_2005[n].S_FotoZeigen = true;
                         }
                     }
                 }

@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CamMobileOffice.C.Daten;
 using NineRays.Windows.Forms.Magnetic;
 using CamMobileOffice.P;
 using CamMobileOffice.V;
-using CamMobileOffice.H.Onl;
 using CamMobileOffice.F;
 
 

@@ -157,7 +157,7 @@ namespace CamMobileOffice.C
                             MainForm.AktFeststellungNr = UntersuchungListe[u].FeststellungListe[AktFid].FeststellungNr;
                             // FID is set only for these exchange formats; for others MainForm.FID
                             // keeps its previous value.
-                            if (DB.AktAustauschFormat == "DWA-M 149-2" || DB.AktAustauschFormat == "Isybau 2006 Leitung" || DB.AktAustauschFormat == "Sufrib2" || DB.AktAustauschFormat == "Svenskt VattenP93" || DB.AktAustauschFormat == "NORVAR 145-2005")
+                            if (P.DB.AktAustauschFormat == "DWA-M 149-2" || P.DB.AktAustauschFormat == "Isybau 2006 Leitung" || P.DB.AktAustauschFormat == "Sufrib2" || P.DB.AktAustauschFormat == "Svenskt VattenP93" || P.DB.AktAustauschFormat == "NORVAR 145-2005")
                             {
                                 MainForm.FID = UntersuchungListe[u].FeststellungListe[AktFid].FID;
                             }

@@ -556,5 +556,62 @@ namespace CamMobileOffice.C
             }
         }
 
+        /// <summary>
+        /// Draws UntersuchungListe into pbTreeView: a 55-pixel head per inspection and, while it
+        /// is open, a 20-pixel row per finding (photo box in the first 20 pixels), as the mouse
+        /// handlers count them. A drag shows its drop slot as a red line.
+        /// </summary>
+        public static void ListeNeuZeichnen()
+        {
+            PictureBox pb = B.MainForm.f.pbTreeView;
+            int Höhe = 0;
+            for (int u = 0; u < UntersuchungListe.Length; u++)
+                Höhe += AktUntersuchungHöhe(u);
+            if (pb.Dock == DockStyle.None && pb.Parent != null)
+                pb.Height = System.Math.Max(Höhe, pb.Parent.ClientSize.Height);
+            if (pb.Width < 1 || pb.Height < 1)
+                return;
+            Bitmap Bild = new Bitmap(pb.Width, pb.Height);
+            Graphics g = Graphics.FromImage(Bild);
+            g.Clear(Color.White);
+            Font Fett = new Font(pb.Font, FontStyle.Bold);
+            int y = 0;
+            for (int u = 0; u < UntersuchungListe.Length; u++)
+            {
+                Untersuchung un = UntersuchungListe[u];
+                bool Aktuell = un.UntersuchungNr == B.MainForm.AktUntersuchungNr;
+                if (Aktuell)
+                    g.FillRectangle(Brushes.LightSteelBlue, 0, y, Bild.Width, 55);
+                g.DrawString((un.Aufgeklappt ? "- " : "+ ") + un.UntersuchungNr + "   " + un.VonPunkt + " - " + un.BisPunkt + "   " + un.Untersuchungsrichtung, Fett, Brushes.Black, 2, y + 3);
+                g.DrawString(un.Standort, pb.Font, Brushes.Black, 14, y + 20);
+                g.DrawString(un.Material, pb.Font, Brushes.Black, 14, y + 36);
+                g.DrawLine(Pens.Gray, 0, y + 54, Bild.Width, y + 54);
+                int Kopf = y + 55;
+                y += AktUntersuchungHöhe(u);
+                if (!un.Aufgeklappt)
+                    continue;
+                for (int i = 0; i < un.FeststellungListe.Length; i++)
+                {
+                    Feststellung fe = un.FeststellungListe[i];
+                    int fy = Kopf + i * 20;
+                    if (Aktuell && fe.FeststellungNr == B.MainForm.AktFeststellungNr)
+                        g.FillRectangle(Brushes.Khaki, 20, fy, Bild.Width - 20, 20);
+                    if (fe.FotoExist && fe.FotoZeigen)
+                        g.FillRectangle(Brushes.SteelBlue, 5, fy + 5, 10, 10);
+                    if (fe.FotoExist)
+                        g.DrawRectangle(Pens.SteelBlue, 5, fy + 5, 10, 10);
+                    g.DrawString(fe.PosMeter.ToString("#0.0m ") + fe.SchadensKlasse + fe.SteckenSchaden + " " + fe.Text, pb.Font, Brushes.Black, 22, fy + 3);
+                }
+                if (Aktuell && VerschiebenZielPos >= 0 && VerschiebenZielPos != VerschiebenStartPos)
+                    g.DrawLine(new Pen(Color.Red, 2), 20, Kopf + VerschiebenZielPos * 20, Bild.Width, Kopf + VerschiebenZielPos * 20);
+            }
+            g.Dispose();
+            Fett.Dispose();
+            Image Alt = pb.Image;
+            pb.Image = Bild;
+            if (Alt != null)
+                Alt.Dispose();
+        }
+
     }
 }

@@ -7,8 +7,6 @@ using System.Text;
 
 using CamMobileOffice.Res;
 using CamMobileOffice.P;
-using CamMobileOffice.Global;
-using CamMobileOffice.DlgUpd;
 
 namespace CamMobileOffice.E
 {

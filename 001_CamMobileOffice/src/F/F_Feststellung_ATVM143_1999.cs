@@ -11,9 +11,8 @@ using System.Resources;
 using System.Text;
 using CamMobileOffice.C;
 using CamMobileOffice.P;
-using CamMobileOffice.P.DS;
+using static CamMobileOffice.P.DS;
 using CamMobileOffice.F;
-using CamMobileOffice.O;
 
 
 namespace CamMobileOffice.F

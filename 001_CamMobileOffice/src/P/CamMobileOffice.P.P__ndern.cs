@@ -6,7 +6,6 @@ namespace CamMobileOffice.P
     using NineRays.Windows.Forms.Magnetic;
 
     using CamMobileOffice;
-    using CamMobileOffice.M;
     using CamMobileOffice.C;
     using CamMobileOffice.Res;
 

@@ -1,10 +1,7 @@
 namespace CamMobileOffice.P
 {
     using CamMobileOffice;
-    using CamMobileOffice.Resources;
-    using GF;
     using NineRays.Windows.Forms.Magnetic;
-    using Util;
     using System;
     using System.ComponentModel;
     using System.Data;

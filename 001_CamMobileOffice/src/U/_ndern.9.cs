@@ -418,7 +418,7 @@ namespace CamMobileOffice.U
 		{
             // Writes the whole project database to Projekt.kdb in the current project folder. The
             // write happens before the dialog result is set.
-            DB.Save(MainForm.AktProjektPfad + "\\Projekt.kdb", true);
+            P.DB.Save(MainForm.AktProjektPfad + "\\Projekt.kdb", true);
 			// The result is set before Close, so the caller sees OK only after the save has
 			// returned without an exception.
 			DialogResult = DialogResult.OK;
@@ -429,7 +429,7 @@ namespace CamMobileOffice.U
 		{
 			// Discards every pending change in DB.db, including any made outside this dialog since
 			// the last save or accept. Because no result is set, a modal caller receives Cancel.
-			DB.db.RejectChanges();
+			P.DB.db.RejectChanges();
 			Close();
 		}
 

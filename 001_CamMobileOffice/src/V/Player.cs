@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using CamMobileOffice.Res;
-using CamMobileOffice.P.DB;
+using CamMobileOffice.P;
 using CamMobileOffice.B;
 using DShowNET;
 using System.IO;
@@ -70,8 +70,8 @@ namespace CamMobileOffice.V
             if (pPlayGraph != null)
                 ClosePlayer();
             // This builds the same graph as OpenPlayer, only to read the duration.
-            pPlayGraph = (IGraphBuilder)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.FilterGraph, true));
-            pFileSource = (IFileSourceFilter)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.FileSourceAsync, true));
+            pPlayGraph = (IGraphBuilder)Activator.CreateInstance(Clsid.GetTypeFromCLSID(Clsid.FilterGraph, true));
+            pFileSource = (IFileSourceFilter)Activator.CreateInstance(Clsid.GetTypeFromCLSID(Clsid.FileSourceAsync, true));
             int hr = pFileSource.Load(DateiName, null);
             if (hr != 0)
                 MessageBox.Show("Fehler pFileSource.Load");
@@ -79,11 +79,11 @@ namespace CamMobileOffice.V
             // standard MPEG-2 splitter is used instead.
             try
             {
-                pMPEG2Splitter = (IBaseFilter)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.MoonlightElecardMPEG2Demultiplexer, true));
+                pMPEG2Splitter = (IBaseFilter)Activator.CreateInstance(Clsid.GetTypeFromCLSID(Clsid.MoonlightElecardMPEG2Demultiplexer, true));
             }
             catch (Exception ex)
             {
-                pMPEG2Splitter = (IBaseFilter)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.MPEG2Splitter, true));
+                pMPEG2Splitter = (IBaseFilter)Activator.CreateInstance(Clsid.GetTypeFromCLSID(Clsid.MPEG2Splitter, true));
             }
             hr = pPlayGraph.AddFilter((IBaseFilter)pFileSource, "File Source");
             if (hr != 0)
@@ -121,7 +121,7 @@ namespace CamMobileOffice.V
             // returns -1 without that fallback.
             try
             {
-                pMPEG2Decoder = (IBaseFilter)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.NVIDIAVideoDecoder, true));
+                pMPEG2Decoder = (IBaseFilter)Activator.CreateInstance(Clsid.GetTypeFromCLSID(Clsid.NVIDIAVideoDecoder, true));
                 hr = pPlayGraph.AddFilter((IBaseFilter)pMPEG2Decoder, "MPEG 2 Decoder");
                 if (hr != 0)
                     MessageBox.Show("Fehler pPlayGraph.AddFilter MPEG 2 Decoder");
@@ -214,18 +214,18 @@ namespace CamMobileOffice.V
             }
             if (pPlayGraph != null)
                 ClosePlayer();
-            pPlayGraph = (IGraphBuilder)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.FilterGraph,true));
-            pFileSource = (IFileSourceFilter)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.FileSourceAsync, true));
+            pPlayGraph = (IGraphBuilder)Activator.CreateInstance(Clsid.GetTypeFromCLSID(Clsid.FilterGraph,true));
+            pFileSource = (IFileSourceFilter)Activator.CreateInstance(Clsid.GetTypeFromCLSID(Clsid.FileSourceAsync, true));
             int hr = pFileSource.Load(DateiName, null);
             if (hr != 0)
                 MessageBox.Show("Fehler pFileSource.Load");
             try
             {
-                pMPEG2Splitter = (IBaseFilter)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.MoonlightElecardMPEG2Demultiplexer, true));
+                pMPEG2Splitter = (IBaseFilter)Activator.CreateInstance(Clsid.GetTypeFromCLSID(Clsid.MoonlightElecardMPEG2Demultiplexer, true));
             }
             catch (Exception ex)
             {
-                pMPEG2Splitter = (IBaseFilter)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.MPEG2Splitter, true));
+                pMPEG2Splitter = (IBaseFilter)Activator.CreateInstance(Clsid.GetTypeFromCLSID(Clsid.MPEG2Splitter, true));
             }
             hr = pPlayGraph.AddFilter((IBaseFilter)pFileSource, "File Source");
             if (hr != 0)
@@ -258,7 +258,7 @@ namespace CamMobileOffice.V
             }
             try
             {
-                pMPEG2Decoder = (IBaseFilter)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.NVIDIAVideoDecoder, true));
+                pMPEG2Decoder = (IBaseFilter)Activator.CreateInstance(Clsid.GetTypeFromCLSID(Clsid.NVIDIAVideoDecoder, true));
                 hr = pPlayGraph.AddFilter((IBaseFilter)pMPEG2Decoder, "MPEG 2 Decoder");
                 if (hr != 0)
                     MessageBox.Show("Fehler pPlayGraph.AddFilter MPEG 2 Decoder");
@@ -351,19 +351,19 @@ namespace CamMobileOffice.V
 				pVideoWindow.put_Owner(IntPtr.Zero);
 			}
 			// Release and zero DirectShow interfaces
-			if(pPlayGraph != null)
+			if(pPlayGraph != null && Marshal.IsComObject(pPlayGraph))
 				Marshal.ReleaseComObject(pPlayGraph);
-			if(pBasicVideo2 != null)
+			if(pBasicVideo2 != null && Marshal.IsComObject(pBasicVideo2))
 				Marshal.ReleaseComObject(pBasicVideo2); 
-   			if(pVideoWindow != null)
+   			if(pVideoWindow != null && Marshal.IsComObject(pVideoWindow))
 				Marshal.ReleaseComObject(pVideoWindow); 
-			if(pMediaEvent != null)
+			if(pMediaEvent != null && Marshal.IsComObject(pMediaEvent))
 				Marshal.ReleaseComObject(pMediaEvent); 
-			if(pMediaEventEx != null)
+			if(pMediaEventEx != null && Marshal.IsComObject(pMediaEventEx))
 				Marshal.ReleaseComObject(pMediaEventEx); 
-			if(pMediaPosition != null)
+			if(pMediaPosition != null && Marshal.IsComObject(pMediaPosition))
 				Marshal.ReleaseComObject(pMediaPosition); 
-			if(pMediaControl != null)
+			if(pMediaControl != null && Marshal.IsComObject(pMediaControl))
 				Marshal.ReleaseComObject(pMediaControl); 
 
 			if(pMediaControl != null)
