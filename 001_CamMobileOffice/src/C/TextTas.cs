@@ -2127,7 +2127,7 @@ namespace CamMobileOffice.C
 			// never shown, since the list skips empty texts.
 			if (anzTaste==0)
 			{
-				DS.T_TastaturSpeicherRow z = DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
+				P.DS.T_TastaturSpeicherRow z = DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
 				z.S_Titel=labelTitel.Text;
 				z.S_AnzahlGewählt=0;
 				z.S_Text=AktText; 

@@ -167,7 +167,7 @@ namespace CamMobileOffice.C
                     }
                     if (((P.DB.AktAustauschFormat == "DWA-M 149-2") || (P.DB.AktAustauschFormat == "Isybau 2006 Leitung")) || ((P.DB.AktAustauschFormat == "Sufrib2") || (P.DB.AktAustauschFormat == "Svenskt VattenP93") || (P.DB.AktAustauschFormat == "NORVAR 145-2005")))
                     {
-                        MainForm.AktPosInMeter = P.DB.db.tFeststellung[MainForm.AktFid].sStationierung;
+                        MainForm.AktPosInMeter = (double)P.DB.db.tFeststellung[MainForm.AktFid].sStationierung;
                         string str3 = P.DB.db.tFeststellung[MainForm.AktFid].sInspektionsCode;
                         F_EN_DWA_Zustand ewert3 = new F_EN_DWA_Zustand();
                         ewert3.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert3.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert3.Height);

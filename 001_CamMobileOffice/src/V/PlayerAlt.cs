@@ -4,7 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Web;
 using CamMobileOffice.B;
-using CamMobileOffice.P;
+using static CamMobileOffice.P.DB;
 using QuartzTypeLib;
 using NineRays.Windows.Forms.Magnetic;
 using System.Windows.Forms;
