@@ -44,6 +44,7 @@ namespace CamMobileOffice.F
 			listBoxZS1.BackColor = FarbeWahl;
 			listBoxZS1.Location = new Point(xPosWahl, yPosWahl);
 			listBoxZS1.Size = new Size(WahlBreite, WahlHöhe);
+			listBoxZS1.Visible = true;
 			listBoxZS2.Visible = false;
 			listBoxZS3.Visible = false;
 			listBoxZS4.Visible = false;
@@ -437,6 +438,10 @@ namespace CamMobileOffice.F
 			P.DB.db.tFeststellung.AddtFeststellungRow(Zeile);
 		}
 
+		/// <summary>
+		/// Takes the position field as the station. An unreadable value shows a message and keeps
+		/// the earlier station; OK and Foto+OK save anyway, Speichern stops.
+		/// </summary>
 		private bool PositionÜbernehmen()
 		{
 			try
@@ -453,7 +458,7 @@ namespace CamMobileOffice.F
 
 		private void buttonOK_Click(object sender, EventArgs e)
 		{
-			if (!PositionÜbernehmen()) return;
+			PositionÜbernehmen();
 			// A finding saved with OK carries no photo.
 			FeststellungÜbernehmen(0);
 			P.DB.Save(true);
@@ -463,7 +468,7 @@ namespace CamMobileOffice.F
 
 		private void buttonFotoOK_Click(object sender, EventArgs e)
 		{
-			if (!PositionÜbernehmen()) return;
+			PositionÜbernehmen();
 			// The number is fixed before the picture is taken, so photo and finding share it.
 			NeueFotoNr = DB.MaxFotoNr + 1;
 			V.Player.BildVonLiveErstellen(NeueFotoNr);
