@@ -14,7 +14,7 @@ namespace CamMobileOffice.B
     {
         private void miExportISYBAU_Click(object sender, System.EventArgs e)
         {
-            this.ChangeStatus(Status.Pause);
+            ChangeStatus(Status.Pause);
             if (this.CheckMehrfachdvd())
             {
                 return;
@@ -264,7 +264,7 @@ namespace CamMobileOffice.B
             {
                 return;
             }
-            this.ChangeStatus(Status.Pause);
+            ChangeStatus(Status.Pause);
             E_Sufrib2_konfig _Sufrib2_konfig = new E_Sufrib2_konfig();
             _Sufrib2_konfig.ShowDialog();
         }
@@ -292,7 +292,7 @@ namespace CamMobileOffice.B
         }
         private void rbLogoPositionKeinLogo_Click(object sender, System.EventArgs e)
         {
-            if (! this.CheckBerechtigung(Berechtigung.LogoPositionieren))
+            if (! CheckBerechtigung(Berechtigung.LogoPositionieren))
             {
                 return;
             }
@@ -373,7 +373,7 @@ namespace CamMobileOffice.B
         }
         private void bZusammenfassungDrucken_Click(object sender, System.EventArgs e)
         {
-            if (! this.CheckBerechtigung(Berechtigung.DruckenAllgemein))
+            if (! CheckBerechtigung(Berechtigung.DruckenAllgemein))
             {
                 return;
             }
