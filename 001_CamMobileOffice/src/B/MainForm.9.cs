@@ -44,7 +44,8 @@ namespace CamMobileOffice.B
             LogoPositionieren,
             AnsichtÄndern,
             IsybauExport,
-            VideoImport
+            VideoImport,
+            AlleBerechtigungen
         }
         #endregion
 
@@ -53,9 +54,13 @@ namespace CamMobileOffice.B
         private static int ProduktBerechtigung = 0;
         public enum Bereich
         {
+            Projekt,
             Video,
             Bericht,
-            Zusammenfassung
+            Zusammenfassung,
+            Untersuchung,
+            Computergraphik,
+            Scheinwerfer
         }
         public enum Status
         {
