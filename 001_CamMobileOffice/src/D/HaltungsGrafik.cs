@@ -100,6 +100,91 @@ namespace CamMobileOffice.D
         }
 
         /// <summary>
+        /// Prints one page of the pipe graphic: logo, head, flow arrow, the pipe at the scale
+        /// 1:Maßstab with a symbol and text per finding and the shown photos on the left, then the
+        /// foot. The findings run on from AltFeststellungID; a finding that no longer fits on the
+        /// page starts the next page, whose pipe goes on from the station at this page's end.
+        /// AnzahlSeiten ends as the number of pages printed.
+        /// </summary>
+        public static void PrintPage(ref PrintPageEventArgs e)
+        {
+            const float SeitenEndeY = 275f;
+            e.Graphics.PageUnit = GraphicsUnit.Millimeter;
+            AktSeite++;
+            AnzahlSeiten = AktSeite;
+
+            DruckeSeitenFirmenLogo(ref e);
+            float SeitenStartY = Math.Max(HGStartY, DruckeSeitenKopf(MainForm.AktUid, Maßstab, ref e) + 5f);
+            DruckePfeilFließrichtung(Untersuchung.Untersuchungsrichtung, ref e);
+            HGaktD = 6f;
+            HGAktRohrPosY = Math.Max(HGAktRohrPosY, SeitenStartY);
+            TextAktPosY = Math.Max(TextAktPosY, SeitenStartY);
+            if (AktSeite > 1)
+                HGZeichneUnterbrechung(ref e, HGAktRohrPosY);
+
+            Font fnt = new Font("Arial", 8);
+            SolidBrush schwarz = new SolidBrush(Color.Black);
+            const float TextX = 112f;
+            const float TextBreite = 86f;
+            int i;
+            for (i = AltFeststellungID; i < Untersuchung.Feststellungen.Length; i++)
+            {
+                StructFeststellung f = Untersuchung.Feststellungen[i];
+                float PosY = SeitenStartY + (float)(f.PosMeter - HGAktPosStationierungOffset) * 1000f / Maßstab;
+                PosY = Math.Max(PosY, SeitenStartY);
+                string text = String.Format("{0:0.00}m  {1}  {2}", f.PosMeter, f.Kürzel, f.Text);
+                float TextY = Math.Max(PosY, TextAktPosY);
+                float TextHöhe = e.Graphics.MeasureString(text, fnt, (int)TextBreite).Height;
+                string FotoDateiName = Path.Combine(DB.AktProjektPfad, "U" + Untersuchung.UntersuchnungNr.ToString() + "F" + f.FotoNr.ToString() + ".jpg");
+                bool MitFoto = f.FotoDrucken == 1 && File.Exists(FotoDateiName);
+                if (PosY > SeitenEndeY || TextY + TextHöhe > SeitenEndeY || (MitFoto && FotoAktPosY + FotoRasterY > SeitenEndeY))
+                    break;
+
+                // A running damage starts ("A") or ends ("B", "E") at this finding; the slot is set
+                // before the segment to it is drawn, so ZeicheRohrstück marks the segments between.
+                if (f.Streckenschaden == "A")
+                    StreckenSchaden[f.StreckenschadenNr] = 1;
+                else if (f.Streckenschaden == "B" || f.Streckenschaden == "E")
+                    StreckenSchaden[f.StreckenschadenNr] = 3;
+                ZeicheRohrstück(HGAktRohrPosY, PosY, ref e);
+                HGAktRohrPosY = PosY;
+                if (!String.IsNullOrEmpty(f.Kürzel))
+                    HGZeichneSymbol(ref e, PosY, f.Kürzel, Untersuchung.Untersuchungsrichtung);
+
+                e.Graphics.DrawString(text, fnt, schwarz, new RectangleF(TextX, TextY - 1.5f, TextBreite, TextHöhe));
+                TextAktPosY = TextY + TextHöhe;
+
+                if (MitFoto)
+                {
+                    Image imgFoto = Image.FromFile(FotoDateiName);
+                    float FotoHöhe = FotoRasterY - 2f;
+                    e.Graphics.DrawImage(imgFoto, new RectangleF(20f, FotoAktPosY, FotoHöhe * imgFoto.Width / imgFoto.Height, FotoHöhe));
+                    imgFoto.Dispose();
+                    FotoAktPosY += FotoRasterY;
+                }
+                letzteStationierung = (float)f.PosMeter;
+            }
+            AltFeststellungID = i;
+
+            if (i < Untersuchung.Feststellungen.Length)
+            {
+                // The pipe runs on to the page end and is broken there; the next page starts at the
+                // station of this page's end.
+                ZeicheRohrstück(HGAktRohrPosY, SeitenEndeY, ref e);
+                HGZeichneUnterbrechung(ref e, SeitenEndeY);
+                HGAktPosStationierungOffset += (SeitenEndeY - SeitenStartY) * Maßstab / 1000f;
+                HGAktRohrPosY = HGStartY;
+                TextAktPosY = TextStartPosY;
+                FotoAktPosY = FotoStartY;
+                e.HasMorePages = true;
+            }
+            else
+                e.HasMorePages = false;
+
+            DruckeSeitenFuß(285f, ref e);
+        }
+
+        /// <summary>
         /// Loads all findings of the selected inspection into the static Untersuchung for the
         /// active exchange format. Each branch makes two passes over the findings table. The first
         /// pass counts the matching rows, and the second fills an array of exactly that size, so
