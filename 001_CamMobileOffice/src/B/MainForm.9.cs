@@ -43,7 +43,8 @@ namespace CamMobileOffice.B
             LogoPositionieren,
             AnsichtÄndern,
             IsybauExport,
-            VideoImport
+            VideoImport,
+            AlleBerechtigungen
         }
         #endregion
 
@@ -52,9 +53,13 @@ namespace CamMobileOffice.B
         private static int ProduktBerechtigung = 0;
         public enum Bereich
         {
+            Projekt,
             Video,
             Bericht,
-            Zusammenfassung
+            Zusammenfassung,
+            Untersuchung,
+            Computergraphik,
+            Scheinwerfer
         }
         public enum Status
         {
