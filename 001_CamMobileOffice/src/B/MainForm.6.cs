@@ -525,7 +525,7 @@ namespace CamMobileOffice.B
                 if (P.DB.AktAustauschFormat == "ISYBAU-2001")
                 {
                     input = C.PopUp.Show("Leitung;Haltung");
-                    if (input == "Abbruch")
+                    if (input == Res.res.GetMeldung(Res.resenum.BUTTONTEXT.Abbruch))
                         return;
                     if (input == "Leitung")
                         U.DB.NeueAnlegenISYBAU_2001("LH");
