@@ -632,7 +632,7 @@ namespace CamMobileOffice.B {
 		private void menuItem3_Click(object sender, System.EventArgs e) {
 			if(!CheckBerechtigung(Berechtigung.LogoImportieren))return;
 
-			// The filter offers bmp, jpg, tif and gif. Every choice is saved as Logo.bmp.
+			// The filter offers bmp, jpg, tif and gif. Every choice is saved as logo.bmp.
 			openFileDialog1.Filter = Res.res.GetMeldung(Res.resenum.INFO.AlleBilddateien) + "|*.bmp;*.jpg;*.tif;*.gif";
 
 			if(openFileDialog1.ShowDialog() == DialogResult.OK){
@@ -642,11 +642,11 @@ namespace CamMobileOffice.B {
 					// The logo goes to the common application data folder, so it applies to all
 					// projects and users on this machine.
 					string Pfad = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
-					Pfad += @"\CamMobile-Office";
+					Pfad = Path.Combine(Pfad, "CamMobile-Office");
 					if(!Directory.Exists(Pfad)){
 						Directory.CreateDirectory(Pfad);
 					}
-					img.Save(Pfad + @"\Logo.bmp",System.Drawing.Imaging.ImageFormat.Bmp);
+					img.Save(Path.Combine(Pfad, "logo.bmp"),System.Drawing.Imaging.ImageFormat.Bmp);
 					// Only the report and summary views show the logo, so only they are redrawn.
 					if(AktBereich == Bereich.Bericht){
 						BerichtNeuZeichnen = true;

@@ -104,6 +104,8 @@ namespace CamMobileOffice.D
         /// 1:Maßstab with a symbol and text per finding and the shown photos on the left, then the
         /// foot. The findings run on from AltFeststellungID; a finding that no longer fits on the
         /// page starts the next page, whose pipe goes on from the station at this page's end.
+        /// A finding's line shows its code only while S_KürzelZeigen is set, in the colour of the
+        /// damage class that the code carries in its fifth character (black without one).
         /// AnzahlSeiten ends as the number of pages printed.
         /// </summary>
         public static void PrintPage(ref PrintPageEventArgs e)
@@ -123,18 +125,23 @@ namespace CamMobileOffice.D
                 HGZeichneUnterbrechung(ref e, HGAktRohrPosY);
 
             Font fnt = new Font("Arial", 8);
-            SolidBrush schwarz = new SolidBrush(Color.Black);
             const float TextX = 112f;
             const float TextBreite = 86f;
+            const float TextHöhe = 4f;
+            bool KürzelZeigen = true;
+            if (CamMobileOffice.C.DB.db.T_DruckenEinstellungen.Rows.Count > 0 && !CamMobileOffice.C.DB.db.T_DruckenEinstellungen[0].IsS_KürzelZeigenNull())
+                KürzelZeigen = CamMobileOffice.C.DB.db.T_DruckenEinstellungen[0].S_KürzelZeigen;
             int i;
             for (i = AltFeststellungID; i < Untersuchung.Feststellungen.Length; i++)
             {
                 StructFeststellung f = Untersuchung.Feststellungen[i];
                 float PosY = SeitenStartY + (float)(f.PosMeter - HGAktPosStationierungOffset) * 1000f / Maßstab;
                 PosY = Math.Max(PosY, SeitenStartY);
-                string text = String.Format("{0:0.00}m  {1}  {2}", f.PosMeter, f.Kürzel, f.Text);
+                string text = String.Format("{0:0.00}m  ", f.PosMeter);
+                if (KürzelZeigen)
+                    text += f.Kürzel + "  ";
+                text = Zusammenfassung.TextKürzen(text + f.Text, TextBreite, "Arial", 8, ref e);
                 float TextY = Math.Max(PosY, TextAktPosY);
-                float TextHöhe = e.Graphics.MeasureString(text, fnt, (int)TextBreite).Height;
                 string FotoDateiName = Path.Combine(DB.AktProjektPfad, "U" + Untersuchung.UntersuchnungNr.ToString() + "F" + f.FotoNr.ToString() + ".jpg");
                 bool MitFoto = f.FotoDrucken == 1 && File.Exists(FotoDateiName);
                 if (PosY > SeitenEndeY || TextY + TextHöhe > SeitenEndeY || (MitFoto && FotoAktPosY + FotoRasterY > SeitenEndeY))
@@ -151,7 +158,8 @@ namespace CamMobileOffice.D
                 if (!String.IsNullOrEmpty(f.Kürzel))
                     HGZeichneSymbol(ref e, PosY, f.Kürzel, Untersuchung.Untersuchungsrichtung);
 
-                e.Graphics.DrawString(text, fnt, schwarz, new RectangleF(TextX, TextY - 1.5f, TextBreite, TextHöhe));
+                string Klasse = (f.Kürzel != null && f.Kürzel.Length > 4) ? f.Kürzel.Substring(4, 1) : "";
+                e.Graphics.DrawString(text, fnt, new SolidBrush(CamMobileOffice.C.DB.SchadensklasseFarbe(Klasse)), TextX, TextY - 1.5f);
                 TextAktPosY = TextY + TextHöhe;
 
                 if (MitFoto)
@@ -758,8 +766,8 @@ namespace CamMobileOffice.D
 
             //Logo drucken
             string logoFilename;
-            string path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + @"\CamMobile-Office";
-            logoFilename = path + @"\logo.bmp";
+            string path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData), "CamMobile-Office");
+            logoFilename = Path.Combine(path, "logo.bmp");
             if (File.Exists(logoFilename))
             {
                 Image imgLogo = Image.FromFile(logoFilename);

@@ -2468,9 +2468,9 @@ namespace CamMobileOffice.D
 		{
 			//Logo drucken
 
-            string PfadAnwendung = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\CamMobile-Office";
+            string PfadAnwendung = Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "CamMobile-Office");
 
-            string Pfad = PfadAnwendung + "\\logo.bmp";
+            string Pfad = Path.Combine(PfadAnwendung, "logo.bmp");
 
 			if (System.IO.File.Exists(Pfad))
 			{
