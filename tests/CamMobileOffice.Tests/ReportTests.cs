@@ -203,6 +203,13 @@ namespace CamMobileOffice.Tests
             P.DB.db.T_ProjektISYBAU_2001[0].S_Liegenschaftsbezeichnung = "";
             for (int art = 0; art < 4; art++)
                 Assert.True(Zähle(Zusammenfassung(f, art)[0], Dunkel) < dunkel[art], "Art " + art);
+
+            // A long list runs on over pages, and the preview shows as many rows as pages.
+            for (int i = 0; i < 60; i++)
+                P.DB.db.T_UntersuchungenISYBAU_2001.ImportRow(P.DB.db.T_UntersuchungenISYBAU_2001[0]);
+            int seiten = Zusammenfassung(f, 0).Length;
+            Assert.True(seiten > 1);
+            Assert.Equal(seiten, ((PrintPreviewControl)Programm.Feld("ppcZusammenfassung").GetValue(f)).Rows);
         }
 
         [Fact]
