@@ -98,7 +98,7 @@ namespace CamMobileOffice.Tests
             for (int i = 0; i < eigenschaften.Length; i += 2)
             {
                 DS.tProjektEigenschaftenRow e = DB.db.tProjektEigenschaften.NewtProjektEigenschaftenRow();
-                e.sPID = pid; e.sGruppeNr = 1; e.sPosNr = i; e.sTypNr = 2; e.sPflicht = 0; e.sSonderEigenschaftNr = 0;
+                e.sPID = pid; e.sGruppeNr = 1; e.sPosNr = i / 2 + 1; e.sTypNr = 2; e.sPflicht = 0; e.sSonderEigenschaftNr = 0;
                 e.sBezeichnungCode = eigenschaften[i]; e.sBezeichnungText = ""; e.sWertCode = ""; e.sWertText = eigenschaften[i + 1];
                 DB.db.tProjektEigenschaften.AddtProjektEigenschaftenRow(e);
             }
@@ -119,7 +119,10 @@ namespace CamMobileOffice.Tests
                 File.WriteAllBytes(Path.Combine(projekt, "U" + n + ".mpg"), new byte[] { (byte)n });
             }
             DB.db.WriteXml(Path.Combine(projekt, "Projekt.kdb"));
-            f.ProjektÖffnen(Path.Combine(projekt, "Projekt.kdb"));
+            if (anzahl > 0)
+                f.ProjektÖffnen(Path.Combine(projekt, "Projekt.kdb"));
+            else
+                DB.Init(Path.Combine(projekt, "Projekt.kdb"));
             return projekt;
         }
 
@@ -146,7 +149,7 @@ namespace CamMobileOffice.Tests
             DSWinCanV8 ds = new DSWinCanV8();
             ds.ReadXml(Path.Combine(ziel, "WinCanV8.xml"));
             Assert.Equal(3, ds.tUntersuchung.Count);
-            Assert.Contains("Riss längs", Lies("WinCanV8.xml"));
+            Assert.Contains("Riss längs", File.ReadAllText(Path.Combine(ziel, "WinCanV8.xml")));
             Assert.True(File.Exists(Path.Combine(ziel, "U1.mpg")));
             Assert.False(File.Exists(Path.Combine(ziel, "U2.mpg")));
             Assert.True(File.Exists(Path.Combine(ziel, "U1F1.jpg")));
@@ -159,7 +162,8 @@ namespace CamMobileOffice.Tests
             DB.NeueAnlegen(Path.Combine(projekt, "Projekt.kdb"), "ATVM143-1999", "de-DE");
             DS.T_UntersuchungenATVM143_1999Row u = DB.db.T_UntersuchungenATVM143_1999.NewT_UntersuchungenATVM143_1999Row();
             u.S_UntersuchungNr = 1; u.S_HaltungBezeichnung = "K100"; u.S_HaltungVon = "S1"; u.S_HaltungBis = "S2";
-            u.S_Untersuchungsrichtung = "U"; u.S_DatumDerUntersuchung = new DateTime(2025, 3, 12); u.S_FilmDateiName = "U1.mpg";
+            u.S_MaterialKurzbezeichnung = "STZ"; u.S_Profilhöhe = 300; u.S_Profilbreite = 300; u.S_StraßennameStandortbezeichnung = "Ring";
+            u.S_GesamteLänge = 20; u.S_UntersuchteLänge = 20; u.S_Untersuchungsrichtung = "U"; u.S_DatumDerUntersuchung = new DateTime(2025, 3, 12); u.S_FilmDateiName = "U1.mpg";
             DB.db.T_UntersuchungenATVM143_1999.AddT_UntersuchungenATVM143_1999Row(u);
             DS.T_FeststellungenATVM143_1999Row z = DB.db.T_FeststellungenATVM143_1999.NewT_FeststellungenATVM143_1999Row();
             z.S_UntersuchungNr = 1; z.S_FeststellungNr = 1; z.S_Stationierung = 3.5; z.S_SteuerZustandsKürzel = "BRL"; z.S_Langtext = "Riss";
