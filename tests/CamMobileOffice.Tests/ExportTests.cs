@@ -72,8 +72,6 @@ namespace CamMobileOffice.Tests
             foreach (string datei in Directory.GetFiles(quelle))
                 File.Copy(datei, Path.Combine(projekt, Path.GetFileName(datei)));
             f.ProjektÖffnen(Path.Combine(projekt, "Projekt.kdb"));
-            foreach (DS.T_FeststellungenISYBAU_2001Row r in DB.db.T_FeststellungenISYBAU_2001)
-                r.SetS_FotoNummerNull();
             DB.db.T_FeststellungenISYBAU_2001[1].S_FotoNummer = 1;
             File.WriteAllBytes(Path.Combine(projekt, "U1F1.jpg"), new byte[] { 1, 2, 3 });
             return projekt;
