@@ -169,7 +169,7 @@ namespace CamMobileOffice.Tests
             DB.Save(false);
             File.WriteAllBytes(Path.Combine(projekt, "U1.mpg"), new byte[] { 1 });
             f.ProjektÖffnen(Path.Combine(projekt, "Projekt.kdb"));
-            Exportiere(new E_DWA_1999_konfig(), null, "cbVonPunktBisPunktDrehen");
+            Exportiere(new E_DWA_1999_konfig(), null);
             string xml = Lies("DWA_1999.xml");
             Assert.Contains("K100", xml);
             Assert.Contains("BRL", xml);
@@ -243,6 +243,7 @@ namespace CamMobileOffice.Tests
             for (int i = 0; i < 100 && !File.Exists(log); i++)
                 Thread.Sleep(100);
             Assert.Contains("-i\t" + ordner, File.ReadAllText(log));
+            Programm.Feld("can3DPfad").SetValue(null, null);
         }
     }
 }
