@@ -1220,7 +1220,7 @@ namespace CamMobileOffice.B
 						if (ordner)
 						{
 							E_Sufrib2.ExportSufrib2(folder);
-							sufrib2 = System.IO.Path.Combine(folder, "Exporf.Suf");
+							sufrib2 = System.IO.Path.Combine(folder, "Export.Suf");
 						}
 						else
 						{
