@@ -16,9 +16,32 @@ namespace CamMobileOffice.Tests
     {
         readonly string temp = Path.Combine(Path.GetTempPath(), "ProjectTools-" + Guid.NewGuid().ToString("N"));
 
-        public ProjectToolTests() { Programm.Hauptfenster(); }
+        // Forms are disposed here, on the test's thread: left to the finalizer, an owned form crashes mono's shutdown.
+        readonly List<Form> formen = new List<Form>();
 
-        public void Dispose() { Environment.SetEnvironmentVariable("GALRILIO_DISC", null); Directory.Delete(temp, true); }
+        public ProjectToolTests() { formen.Add(Programm.Hauptfenster()); }
+
+        public void Dispose()
+        {
+            formen.ForEach(f => f.Dispose());
+            Environment.SetEnvironmentVariable("GALRILIO_DISC", null);
+            Directory.Delete(temp, true);
+        }
+
+        ProjektAufteilen Aufteilen()
+        {
+            ProjektAufteilen pa = new ProjektAufteilen();
+            formen.Add(pa);
+            formen.Add(Feld<ProjektBrennen>(pa, "aProjektBrennen"));
+            return pa;
+        }
+
+        ProjektVerwaltung Verwaltung(bool trennen)
+        {
+            ProjektVerwaltung pv = new ProjektVerwaltung(trennen);
+            formen.Add(pv);
+            return pv;
+        }
 
         string Beispiel(string name)
         {
@@ -80,7 +103,7 @@ namespace CamMobileOffice.Tests
             string projekt = Beispiel("Beispiel");
             DB.Init(Path.Combine(projekt, "Projekt.kdb"));
             long kdb = new FileInfo(Path.Combine(projekt, "Projekt.kdb")).Length, video = new FileInfo(Path.Combine(projekt, "U1.mpg")).Length;
-            ProjektAufteilen pa = new ProjektAufteilen();
+            ProjektAufteilen pa = Aufteilen();
             Feld<CheckBox>(pa, "cbExportFile").Checked = false;
             // Room for Projekt.kdb and one video and a half: U2 opens the second disc, U3 joins it.
             Feld<TextBox>(pa, "tbDVDGröße").Text = ((kdb + video * 1.5) / 1048576D).ToString();
@@ -100,7 +123,7 @@ namespace CamMobileOffice.Tests
         public void AufteilenGibtEinerUntersuchungÜberDatenträgergrößeEinenDatenträgerAllein()
         {
             DB.Init(Path.Combine(Beispiel("Beispiel"), "Projekt.kdb"));
-            ProjektAufteilen pa = new ProjektAufteilen();
+            ProjektAufteilen pa = Aufteilen();
             Feld<TextBox>(pa, "tbDVDGröße").Text = 0.0001.ToString();
             Rufe(pa, "bUpdate_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "2", "3", "4" }, Datenträger(pa));
@@ -113,7 +136,7 @@ namespace CamMobileOffice.Tests
             string disc = Path.Combine(temp, "Disc");
             Environment.SetEnvironmentVariable("GALRILIO_DISC", disc);
             DB.Init(Path.Combine(projekt, "Projekt.kdb"));
-            ProjektAufteilen pa = new ProjektAufteilen();
+            ProjektAufteilen pa = Aufteilen();
             Feld<CheckBox>(pa, "cbExportFile").Checked = false;
             Rufe(pa, "bUpdate_Click", null, EventArgs.Empty);
 
@@ -136,6 +159,7 @@ namespace CamMobileOffice.Tests
                     pb.Close();
                 }
             });
+            formen.Add(Feld<ProjektBrennen>(pa, "aProjektBrennen"));
             Assert.Equal("Write Completed!", status);
             Assert.Equal(new[] { "Projekt.kdb", "U1.mpg", "U2.mpg", "U3.mpg" }, Dateien(Path.Combine(disc, "Beispiel")));
             Assert.Equal(File.ReadAllBytes(Path.Combine(projekt, "U3.mpg")), File.ReadAllBytes(Path.Combine(disc, "Beispiel", "U3.mpg")));
@@ -146,7 +170,7 @@ namespace CamMobileOffice.Tests
         {
             string ziel = Path.Combine(temp, "Ziel");
             Directory.CreateDirectory(ziel);
-            ProjektVerwaltung pv = new ProjektVerwaltung();
+            ProjektVerwaltung pv = Verwaltung(false);
             WähleOrdner(pv, "bProjekt1_Click", Beispiel("P1"));
             WähleOrdner(pv, "bProjekt2_Click", Beispiel("P2"));
             WähleOrdner(pv, "bZielProjekt_Click", ziel);
@@ -165,7 +189,7 @@ namespace CamMobileOffice.Tests
         {
             string ziel = Path.Combine(temp, "Ziel");
             DB.NeueAnlegen(Path.Combine(ziel, "Projekt.kdb"), "KKSP-2005", "de-DE");
-            ProjektVerwaltung pv = new ProjektVerwaltung();
+            ProjektVerwaltung pv = Verwaltung(false);
             WähleOrdner(pv, "bProjekt1_Click", Beispiel("P1"));
             WähleOrdner(pv, "bProjekt2_Click", ziel);
             WähleOrdner(pv, "bZielProjekt_Click", ziel);
@@ -187,7 +211,7 @@ namespace CamMobileOffice.Tests
         {
             string ziel = Path.Combine(temp, "Teil");
             Directory.CreateDirectory(ziel);
-            ProjektVerwaltung pv = new ProjektVerwaltung(true);
+            ProjektVerwaltung pv = Verwaltung(true);
             WähleOrdner(pv, "bProjekt1_Click", Beispiel("P1"));
             WähleOrdner(pv, "bZielProjekt_Click", ziel);
             Feld<CheckedListBox>(pv, "lbUntersuchungen1").SetItemChecked(1, true);
