@@ -14,7 +14,7 @@ namespace CamMobileOffice.B {
             // shows that the click selected a different inspection. Clicks that leave the
             // selection unchanged load nothing.
             int lastNr = aktUntersuchungNr;
-            if(AktBereich == Bereich.Projekt)
+            if(AktBereich == Bereich.Video)
             {
                 if (e.Button == MouseButtons.Left)
                 {
@@ -529,7 +529,7 @@ namespace CamMobileOffice.B {
             string VideoPfad;
             int openResult;
 
-            if (neuerBereich == Bereich.Projekt)
+            if (neuerBereich == Bereich.Video)
             {
                 pFilter.Visible = true;
                 pbTreeView.Visible = true;
@@ -710,9 +710,7 @@ namespace CamMobileOffice.B {
         private void tcVideoBericht_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // Tabs are counted from the end, so the last three tabs map to Video, Bericht and
-            // Zusammenfassung however many tabs come before them. ChangeBereich has branches only
-            // for Projekt, Bericht and Zusammenfassung. For any other value it only updates
-            // AktBereich.
+            // Zusammenfassung however many tabs come before them.
             if (tcMain.SelectedIndex == tcMain.TabPages.Count - 3)
             {
                 ChangeBereich(Bereich.Video);

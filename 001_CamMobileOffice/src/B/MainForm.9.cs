@@ -53,13 +53,9 @@ namespace CamMobileOffice.B
         private static int ProduktBerechtigung = 0;
         public enum Bereich
         {
-            Projekt,
             Video,
             Bericht,
-            Zusammenfassung,
-            Untersuchung,
-            Computergraphik,
-            Scheinwerfer
+            Zusammenfassung
         }
         public enum Status
         {

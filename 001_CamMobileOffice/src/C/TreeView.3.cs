@@ -70,8 +70,8 @@ namespace CamMobileOffice.C
                 {
                 B.MainForm.FID=TreeView.UntersuchungListe[u].FeststellungListe[TreeView.AktFid].FID;
                 }
-              // The video jumps to the finding's frame only while the inspection view is active.
-              if (B.MainForm.AktBereich==B.MainForm.Bereich.Untersuchung)
+              // The video jumps to the finding's frame only while the video view is active.
+              if (B.MainForm.AktBereich==B.MainForm.Bereich.Video)
                 V.Player.SetVideoPosFrameNr(TreeView.UntersuchungListe[u].FeststellungListe[TreeView.AktFid].FrameNr);
 
               // Start and target equal means a move begins with the selected finding and has not

@@ -558,7 +558,7 @@ namespace CamMobileOffice.C
 
 			ListeNeuZeichnen();
 
-			if (CamMobileOffice.B.MainForm.AktBereich == CamMobileOffice.B.MainForm.Bereich.Computergraphik)
+			if (CamMobileOffice.B.MainForm.AktBereich == CamMobileOffice.B.MainForm.Bereich.Video)
 			{
 				// The pipe graphic is built from the findings in their new order, and then the
 				// video timer is started again.

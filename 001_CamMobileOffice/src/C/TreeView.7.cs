@@ -245,7 +245,7 @@ namespace CamMobileOffice.C
 			Init();
 			UntersuchungListe[B.MainForm.AktUid].Aufgeklappt = true;
 			ListeNeuZeichnen();
-			if (B.MainForm.AktBereich == B.MainForm.Bereich.Scheinwerfer)
+			if (B.MainForm.AktBereich == B.MainForm.Bereich.Video)
 			{
 				// The pipe graphic is built again from the reordered findings before the video
 				// timer restarts.
