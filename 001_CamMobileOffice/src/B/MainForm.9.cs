@@ -363,15 +363,15 @@ namespace CamMobileOffice.B
         #region Filter Code
         /// <summary>
         /// Opens the filter dialog with the tree panel's width, aligned to the bottom-right corner
-        /// of the active form. Form.ActiveForm is null when no form of the application has focus.
+        /// of the main form.
         /// </summary>
         private void bFilter_Click(object sender, System.EventArgs e)
         {
             FilterUntersuchung f = new FilterUntersuchung();
             f.Width = MainForm.f.pTreeView.Width;
             f.Location = new Point(
-                                            Form.ActiveForm.Location.X + Form.ActiveForm.Width - f.Width,
-                                            Form.ActiveForm.Location.Y + Form.ActiveForm.Height - f.Height
+                                            this.Location.X + this.Width - f.Width,
+                                            this.Location.Y + this.Height - f.Height
                                         );
             f.ShowDialog();
         }
