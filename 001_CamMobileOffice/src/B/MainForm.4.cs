@@ -185,6 +185,8 @@ namespace CamMobileOffice.B {
 					tcMain.TabPages.Remove(tpVideo);
 				}
 				tcMain.SelectedIndex = 0;
+				// Mono leaves the page hidden that takes the removed page's place.
+				tcMain.SelectedTab.Show();
 				ChangeBereich(Bereich.Bericht);
 				BerichtNeuZeichnen = true;
 			}
