@@ -424,9 +424,8 @@ namespace CamMobileOffice.B
                 return false;
             }
 
-            // The first set never covers creating or deleting inspections or findings, export or
-            // video import. A permission missing from both lists, such as ProjektNeu here, falls
-            // through to the refusal below even with both bits set.
+            // The first set never covers creating projects, creating or deleting inspections or
+            // findings, export or video import.
             if ((ProduktBerechtigung & 1) == 1)
             {
                 if (b == Berechtigung.ProjektÄndern)
@@ -454,6 +453,8 @@ namespace CamMobileOffice.B
                 // AlleBerechtigungen only matches when asked for by that exact value; it does not
                 // make the other checks pass by itself.
                 if (b == Berechtigung.AlleBerechtigungen)
+                    return true;
+                if (b == Berechtigung.ProjektNeu)
                     return true;
                 if (b == Berechtigung.ProjektÄndern)
                     return true;
@@ -602,6 +603,8 @@ namespace CamMobileOffice.B
             
                MessageBox.Show(ausgabe, input);
                P.DB.NeueAnlegen(ausgabe + @"\Projekt.kdb", input, C.DB.AktSprache);
+               C.TreeView.Init();
+               C.TreeView.ListeNeuZeichnen();
 
                 // The title shows the last folder name of the chosen path and the chosen format.
                 this.Text = @"Contoso CamMobile Office: " + ausgabeArray[ausgabeArray.Length - 1].ToString() + @" (" + input + @")";
