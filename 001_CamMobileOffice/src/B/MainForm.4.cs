@@ -644,11 +644,11 @@ namespace CamMobileOffice.B {
 					// The logo goes to the common application data folder, so it applies to all
 					// projects and users on this machine.
 					string Pfad = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
-					Pfad += @"\CamMobile-Office";
+					Pfad = Path.Combine(Pfad, "CamMobile-Office");
 					if(!Directory.Exists(Pfad)){
 						Directory.CreateDirectory(Pfad);
 					}
-					img.Save(Pfad + @"\Logo.bmp",System.Drawing.Imaging.ImageFormat.Bmp);
+					img.Save(Path.Combine(Pfad, "Logo.bmp"),System.Drawing.Imaging.ImageFormat.Bmp);
 					// Only the report and summary views show the logo, so only they are redrawn.
 					if(AktBereich == Bereich.Bericht){
 						BerichtNeuZeichnen = true;
