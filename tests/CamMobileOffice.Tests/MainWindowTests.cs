@@ -1,0 +1,199 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CamMobileOffice.B;
+using CamMobileOffice.P;
+using CamMobileOffice.V;
+using Xunit;
+using TV = CamMobileOffice.C.TreeView;
+
+namespace CamMobileOffice.Tests
+{
+    // Every test here runs behind the licence check (Programm.Hauptfenster).
+    public class MainWindowTests
+    {
+        static MouseEventArgs Maus(int x, int y) { return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0); }
+
+        static string[] Liste() { return TV.UntersuchungListe.Select(u => u.UntersuchungNr + ":" + u.VonPunkt + "-" + u.BisPunkt + "/" + u.FeststellungListe.Length).ToArray(); }
+
+        // A copy of the sample project; U2.mpg gets 3,000,000 bytes (120 s for the video stand-in).
+        static string Beispiel()
+        {
+            string quelle = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel");
+            string ordner = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(ordner);
+            foreach (string datei in Directory.GetFiles(quelle))
+                File.Copy(datei, Path.Combine(ordner, Path.GetFileName(datei)));
+            File.WriteAllBytes(Path.Combine(ordner, "U2.mpg"), new byte[3000000]);
+            return ordner;
+        }
+
+        // Answers the modal dialogs of a menu job: the folder dialog and message boxes with OK,
+        // the PopUp with the button named wahl.
+        static Timer Antworte(string wahl)
+        {
+            Timer t = new Timer();
+            t.Interval = 300;
+            t.Tick += delegate
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToArray())
+                {
+                    Button b = d.Controls.OfType<Button>().FirstOrDefault(k => k.Text == wahl);
+                    if (b != null) b.PerformClick();
+                    else if (d.AcceptButton != null) d.AcceptButton.PerformClick();
+                    else d.DialogResult = DialogResult.OK;
+                }
+            };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void ProjektÖffnenListetDenBaumUndBaumUndBalkenBewegenDasVideo()
+        {
+            string ordner = Beispiel();
+            MainForm f = Programm.Hauptfenster();
+            try
+            {
+                f.ProjektÖffnen(Path.Combine(ordner, "Projekt.kdb"));
+                Assert.Equal(new[] { "1:S01-S02/4", "2:S02-S03/3", "3:S04-S03/3" }, Liste());
+                Assert.Equal(MainForm.Bereich.Video, MainForm.AktBereich);
+                Assert.Equal(MainForm.Status.Play, MainForm.AktStatus);
+
+                // Inspection 2 (rows of 55 px) opens its video; its third finding (38.0 m, frame 2375) is 95 s in.
+                Programm.Rufe(f, "pbTreeView_MouseDown", null, Maus(50, 60));
+                Assert.Equal(2, MainForm.AktUntersuchungNr);
+                Assert.Equal(120, Player.GetMaxVideoPosSec(), 0);
+                Programm.Rufe(f, "pbTreeView_MouseDown", null, Maus(50, 55 + 55 + 45));
+                Assert.Equal(95, Player.GetVideoPosSec(), 1);
+
+                PictureBox balken = (PictureBox)Programm.Feld("pbBalken").GetValue(f);
+                Programm.Rufe(f, "pbBalken_MouseDown", null, Maus(balken.Width / 4, 5));
+                Assert.Equal(MainForm.Status.Pause, MainForm.AktStatus);
+                Assert.Equal(25, Player.GetVideoPosProzent(), 0);
+            }
+            finally { Player.ClosePlayer(); f.Dispose(); Directory.Delete(ordner, true); }
+        }
+
+        [Fact]
+        public void FehlendesVideoSpieltDasNächsteUndEinOrdnerOhneProjektÄndertNichts()
+        {
+            string ordner = Beispiel();
+            string leer = Path.Combine(ordner, "leer");
+            Directory.CreateDirectory(leer);
+            File.Delete(Path.Combine(ordner, "U1.mpg"));
+            MainForm f = Programm.Hauptfenster();
+            try
+            {
+                f.ProjektÖffnen(Path.Combine(ordner, "Projekt.kdb"));
+                Assert.Equal(1, MainForm.AktUntersuchungNr);
+                Assert.Equal(MainForm.Status.Play, MainForm.AktStatus);
+                Assert.Equal(120, Player.GetMaxVideoPosSec(), 0);
+
+                f.ProjektÖffnen(Path.Combine(leer, "Projekt.kdb"));
+                Assert.Equal(ordner, DB.AktProjektPfad);
+                Assert.Equal(3, TV.UntersuchungListe.Length);
+            }
+            finally { Player.ClosePlayer(); f.Dispose(); Directory.Delete(ordner, true); }
+        }
+
+        [Fact]
+        public void FilterNachVonPunktUndFilterAus()
+        {
+            MainForm f = Programm.Hauptfenster();
+            try
+            {
+                f.ProjektÖffnen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel", "Projekt.kdb"));
+                FilterUntersuchung d = new FilterUntersuchung();
+                d.Controls.OfType<TextBox>().ElementAt(1).Text = "s02";
+                typeof(FilterUntersuchung).GetMethod("bOK_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(d, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "2:S02-S03/3" }, Liste());
+
+                Programm.Rufe(f, "bFilterAus_Click", null, EventArgs.Empty);
+                Assert.Equal(3, TV.UntersuchungListe.Length);
+                Assert.Equal("", f.filterVonPunkt);
+            }
+            finally { Player.ClosePlayer(); f.Dispose(); }
+        }
+
+        [Fact]
+        public void V2ImportSchreibtEinATVProjektUndÖffnetEs()
+        {
+            string ordner = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(ordner);
+            DSV2 v2 = new DSV2();
+            for (int u = 0; u < 2; u++)
+            {
+                DS.tUntersuchungRow ur = v2.tUntersuchung.NewtUntersuchungRow();
+                ur.sPID = Guid.Empty;
+                ur.sUID = Guid.NewGuid();
+                v2.tUntersuchung.AddtUntersuchungRow(ur);
+                DS.tUntersuchungEigenschaftenRow e = v2.tUntersuchungEigenschaften.NewtUntersuchungEigenschaftenRow();
+                e.sUID = ur.sUID;
+                e.sSonderEigenschaftNr = 2;
+                e.sWertText = "Musterstadt";
+                v2.tUntersuchungEigenschaften.AddtUntersuchungEigenschaftenRow(e);
+                for (int i = 0; i < 2 + u; i++)
+                {
+                    DS.tFeststellungRow r = v2.tFeststellung.NewtFeststellungRow();
+                    r.sUID = ur.sUID;
+                    r.sStationierung = 5m * i;
+                    r.sInspektionsCode = "BAB";
+                    r.sText = "Abzweig";
+                    r.sIstSteuerkürzel = false;
+                    v2.tFeststellung.AddtFeststellungRow(r);
+                }
+            }
+            v2.WriteXml(Path.Combine(ordner, "ProjektV2.kdb"));
+            MainForm f = Programm.Hauptfenster();
+            try
+            {
+                Programm.Rufe(f, "ProjektV2Import", Path.Combine(ordner, "ProjektV2.kdb"), Path.Combine(ordner, "Projekt.kdb"), ordner);
+                Assert.True(File.Exists(Path.Combine(ordner, "Projekt.kdb")));
+                Assert.Equal("ATVM143-1999", DB.AktAustauschFormat);
+                Assert.Equal(new[] { "1:-/2", "2:-/3" }, Liste());
+                Assert.Equal("Musterstadt", DB.db.T_UntersuchungenATVM143_1999[1].S_StraßennameStandortbezeichnung);
+                Assert.Equal(10, DB.db.T_UntersuchungenATVM143_1999[1].S_UntersuchteLänge);
+                Assert.Equal("BAB    ", DB.db.T_FeststellungenATVM143_1999[0].S_SteuerZustandsKürzel);
+                Assert.Equal(MainForm.Bereich.Bericht, MainForm.AktBereich);
+            }
+            finally { f.Dispose(); Directory.Delete(ordner, true); }
+        }
+
+        [Fact]
+        public void NeuesProjektAusDemMenüSchreibtProjektKdbUndLeertDenBaum()
+        {
+            string ordner = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(ordner);
+            MainForm f = Programm.Hauptfenster();
+            Timer t = Antworte("ATVM143-1999");
+            try
+            {
+                f.ProjektÖffnen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel", "Projekt.kdb"));
+                ((FolderBrowserDialog)Programm.Feld("folderBrowserDialog1").GetValue(f)).SelectedPath = ordner;
+                Programm.Rufe(f, "mIProjektNeuAnlegen_Click", null, EventArgs.Empty);
+                Assert.True(File.Exists(Path.Combine(ordner, "Projekt.kdb")));
+                Assert.Equal("ATVM143-1999", DB.AktAustauschFormat);
+                Assert.Empty(TV.UntersuchungListe);
+            }
+            finally { t.Dispose(); Player.ClosePlayer(); f.Dispose(); Directory.Delete(ordner, true); }
+        }
+
+        [Fact]
+        public void SprachwechselWirdInDenEinstellungenGespeichert()
+        {
+            string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "CamMobile-Office", "Config.xml");
+            MainForm f = Programm.Hauptfenster();
+            Timer t = Antworte("OK");
+            try
+            {
+                Programm.Rufe(f, "miEnglisch_Click", null, EventArgs.Empty);
+                DS gespeichert = new DS();
+                gespeichert.ReadXml(config);
+                Assert.Equal("en-GB", gespeichert.T_ProgrammEinstellungen[0].S_AktSprache);
+            }
+            finally { t.Dispose(); File.Delete(config); f.Dispose(); C.DB.InitConfig(); }
+        }
+    }
+}
