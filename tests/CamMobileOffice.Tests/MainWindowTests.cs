@@ -54,6 +54,7 @@ namespace CamMobileOffice.Tests
         {
             string ordner = Beispiel();
             MainForm f = Programm.Hauptfenster();
+            MainForm.AktStatus = MainForm.Status.Close;
             try
             {
                 f.ProjektÖffnen(Path.Combine(ordner, "Projekt.kdb"));
@@ -84,6 +85,7 @@ namespace CamMobileOffice.Tests
             Directory.CreateDirectory(leer);
             File.Delete(Path.Combine(ordner, "U1.mpg"));
             MainForm f = Programm.Hauptfenster();
+            MainForm.AktStatus = MainForm.Status.Close;
             try
             {
                 f.ProjektÖffnen(Path.Combine(ordner, "Projekt.kdb"));
