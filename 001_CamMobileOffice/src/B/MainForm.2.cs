@@ -1359,6 +1359,8 @@ namespace CamMobileOffice.B
 			this.lbArtDerZusammenfassung.AccessibleDescription = resources.GetString("lbArtDerZusammenfassung.AccessibleDescription");
 			this.lbArtDerZusammenfassung.AccessibleName = resources.GetString("lbArtDerZusammenfassung.AccessibleName");
 			this.lbArtDerZusammenfassung.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lbArtDerZusammenfassung.Anchor")));
+			// Mono's ListBox takes the black panel colour unless its own is set.
+			this.lbArtDerZusammenfassung.BackColor = System.Drawing.SystemColors.Window;
 			this.lbArtDerZusammenfassung.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("lbArtDerZusammenfassung.BackgroundImage")));
 			this.lbArtDerZusammenfassung.ColumnWidth = ((int)(resources.GetObject("lbArtDerZusammenfassung.ColumnWidth")));
 			this.lbArtDerZusammenfassung.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lbArtDerZusammenfassung.Dock")));
