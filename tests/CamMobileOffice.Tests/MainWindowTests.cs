@@ -178,6 +178,9 @@ namespace CamMobileOffice.Tests
                 Assert.True(File.Exists(Path.Combine(ordner, "Projekt.kdb")));
                 Assert.Equal("ATVM143-1999", DB.AktAustauschFormat);
                 Assert.Empty(TV.UntersuchungListe);
+                // The new project, still without inspections, opens again (on the report view).
+                f.ProjektÖffnen(Path.Combine(ordner, "Projekt.kdb"));
+                Assert.Equal(MainForm.Bereich.Bericht, MainForm.AktBereich);
             }
             finally { t.Dispose(); Player.ClosePlayer(); f.Dispose(); Directory.Delete(ordner, true); }
         }

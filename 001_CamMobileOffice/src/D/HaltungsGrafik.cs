@@ -204,6 +204,10 @@ namespace CamMobileOffice.D
             int i, j;
             string AktFotoDateiName;
 
+            // A project without inspections (a new one) has no current inspection to draw.
+            if (aktUid < 0)
+                return;
+
             // FotoStartY is only read by BeginPrint, so changing it here affects a print job only
             // if Init runs before that job's BeginPrint.
             if (DB.AktAustauschFormat == "My-KKSP-2005")
