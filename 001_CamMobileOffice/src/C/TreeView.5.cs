@@ -137,10 +137,10 @@ namespace CamMobileOffice.C
                         MainForm.AktPosInMeter = P.DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_Stationierung;
                         string str = P.DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_SteuerZustandsKürzel;
                         F_Feststellung_ATVM143_1999 ewert = new F_Feststellung_ATVM143_1999();
-                        // Places the dialog at the bottom-right corner of the active window. For
+                        // Places the dialog at the bottom-right corner of the main window. For
                         // example, a window at X=100 that is 800 wide and a dialog 300 wide give
                         // X=100+800-300=600. Y is computed the same way.
-                        ewert.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert.Height);
+                        ewert.Location = new Point((MainForm.f.Location.X + MainForm.f.Width) - ewert.Width, (MainForm.f.Location.Y + MainForm.f.Height) - ewert.Height);
                         // The old inspection and finding numbers let the dialog identify the
                         // record being edited.
                         ewert.AltUntersuchungNr = P.DB.db.T_FeststellungenATVM143_1999[MainForm.AktFid].S_UntersuchungNr;
@@ -157,7 +157,7 @@ namespace CamMobileOffice.C
                         MainForm.AktPosInMeter = P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_Stationierung;
                         string str2 = P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_SteuerZustandsKürzel;
                         F_Feststellung_ISYBAU_2001 ewert2 = new F_Feststellung_ISYBAU_2001();
-                        ewert2.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert2.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert2.Height);
+                        ewert2.Location = new Point((MainForm.f.Location.X + MainForm.f.Width) - ewert2.Width, (MainForm.f.Location.Y + MainForm.f.Height) - ewert2.Height);
                         ewert2.AltUntersuchungNr = P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_UntersuchungNr;
                         ewert2.AltFeststellungNr = P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_FeststellungNr;
                         if (ewert2.ShowDialog() == DialogResult.Cancel)
@@ -170,7 +170,7 @@ namespace CamMobileOffice.C
                         MainForm.AktPosInMeter = (double)P.DB.db.tFeststellung[MainForm.AktFid].sStationierung;
                         string str3 = P.DB.db.tFeststellung[MainForm.AktFid].sInspektionsCode;
                         F_EN_DWA_Zustand ewert3 = new F_EN_DWA_Zustand();
-                        ewert3.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert3.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert3.Height);
+                        ewert3.Location = new Point((MainForm.f.Location.X + MainForm.f.Width) - ewert3.Width, (MainForm.f.Location.Y + MainForm.f.Height) - ewert3.Height);
                         // The shared-table dialog gets fixed old numbers of 1. Its record is not
                         // identified through these two values here.
                         ewert3.AltUntersuchungNr = 1;
@@ -185,7 +185,7 @@ namespace CamMobileOffice.C
                         MainForm.AktPosInMeter = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_Stationierung;
                         string str4 = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_SteuerZustandsKürzel;
                         F_Feststellung_KKSP_2005 ewert4 = new F_Feststellung_KKSP_2005();
-                        ewert4.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert4.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert4.Height);
+                        ewert4.Location = new Point((MainForm.f.Location.X + MainForm.f.Width) - ewert4.Width, (MainForm.f.Location.Y + MainForm.f.Height) - ewert4.Height);
                         ewert4.AltUntersuchungNr = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_UntersuchungNr;
                         ewert4.AltFeststellungNr = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_FeststellungNr;
                         if (ewert4.ShowDialog() == DialogResult.Cancel)
@@ -198,7 +198,7 @@ namespace CamMobileOffice.C
                         MainForm.AktPosInMeter = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_Stationierung;
                         string str5 = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_SteuerZustandsKürzel;
                         F_Feststellung_KKSP_2005 ewert5 = new F_Feststellung_KKSP_2005();
-                        ewert5.Location = new Point((Form.ActiveForm.Location.X + Form.ActiveForm.Width) - ewert5.Width, (Form.ActiveForm.Location.Y + Form.ActiveForm.Height) - ewert5.Height);
+                        ewert5.Location = new Point((MainForm.f.Location.X + MainForm.f.Width) - ewert5.Width, (MainForm.f.Location.Y + MainForm.f.Height) - ewert5.Height);
                         ewert5.AltUntersuchungNr = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_UntersuchungNr;
                         ewert5.AltFeststellungNr = P.DB.db.T_FeststellungenKKSP_2005[MainForm.AktFid].S_FeststellungNr;
                         if (ewert5.ShowDialog() == DialogResult.Cancel)

@@ -929,12 +929,11 @@ namespace CamMobileOffice.F
 
             Debug.WriteLine("ATVTextwahl_Load-E");
             
-            // Aligns this form's bottom-right corner with that of Form.ActiveForm, which must not
-            // be null here.
-            Location= new Point(ActiveForm.Location.X + ActiveForm.Width - Width, ActiveForm.Location.Y+ActiveForm.Height-Height);
-            Debug.WriteLine("L0=" + System.Convert.ToString(ActiveForm.Location.X)+"  L1=" + System.Convert.ToString(ActiveForm.Location.Y));
-            Debug.WriteLine("W0=" + System.Convert.ToString(ActiveForm.Width) + "  W1=" + System.Convert.ToString(Width));
-            Debug.WriteLine("H0=" + System.Convert.ToString(ActiveForm.Height) + "  H1=" + System.Convert.ToString(Height));
+            // Aligns this form's bottom-right corner with that of the main window.
+            Location= new Point(B.MainForm.f.Location.X + B.MainForm.f.Width - Width, B.MainForm.f.Location.Y+B.MainForm.f.Height-Height);
+            Debug.WriteLine("L0=" + System.Convert.ToString(B.MainForm.f.Location.X)+"  L1=" + System.Convert.ToString(B.MainForm.f.Location.Y));
+            Debug.WriteLine("W0=" + System.Convert.ToString(B.MainForm.f.Width) + "  W1=" + System.Convert.ToString(Width));
+            Debug.WriteLine("H0=" + System.Convert.ToString(B.MainForm.f.Height) + "  H1=" + System.Convert.ToString(Height));
 
         }
 

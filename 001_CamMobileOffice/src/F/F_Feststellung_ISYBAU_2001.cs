@@ -952,9 +952,8 @@ namespace CamMobileOffice.F
             panelZustand.Location = new Point(0, 0);
             panelUnten.Location = new Point(0, 520);
             this.Size = new Size(806, 624);
-            // Places this form flush with the bottom-right corner of the form that is active at
-            // load time.
-            Location = new Point(System.Windows.Forms.Form.ActiveForm.Location.X + System.Windows.Forms.Form.ActiveForm.Width - this.Width, System.Windows.Forms.Form.ActiveForm.Location.Y + System.Windows.Forms.Form.ActiveForm.Height - this.Height);
+            // Places this form flush with the bottom-right corner of the main window.
+            Location = new Point(MainForm.f.Location.X + MainForm.f.Width - this.Width, MainForm.f.Location.Y + MainForm.f.Height - this.Height);
         }
 
         //************************************

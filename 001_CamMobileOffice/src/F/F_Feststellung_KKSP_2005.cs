@@ -926,11 +926,10 @@ namespace CamMobileOffice.F
 			panelUnten.Location = new System.Drawing.Point(0, 520);
 			
 			this.Size = new System.Drawing.Size(806, 624);
-			// Aligns the dialog with the bottom right corner of the active form; Form.ActiveForm
-			// must not be null here.
-			Point MPunkt = Form.ActiveForm.Location;
+			// Aligns the dialog with the bottom right corner of the main window.
+			Point MPunkt = MainForm.f.Location;
 			
-			this.Location = new Point(MPunkt.X + Form.ActiveForm.Width - this.Width, MPunkt.Y + Form.ActiveForm.Height - this.Height);
+			this.Location = new Point(MPunkt.X + MainForm.f.Width - this.Width, MPunkt.Y + MainForm.f.Height - this.Height);
 			
 			// Both group lists are filled from T_SteuerkürzelGruppe in the same order, so an index
 			// in one names the same group in the other.
