@@ -156,38 +156,62 @@ namespace CamMobileOffice.Tests
             foreach (string l in listen) ((ListBox)Feld(d, l)).SelectedIndex = 0;
         }
 
-        [Fact]
-        public void FeststellungISYBAU2001NeuÄndernSortierenFotosLöschen()
+        // A new project of the format with one inspection, opened in the main window.
+        static MainForm NeuesProjekt(string format, out string datei)
         {
-            string datei = BeispielKopie();
-            MainForm f = Öffnen(datei);
+            datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "Projekt.kdb");
+            MainForm f = Programm.Hauptfenster();
+            f.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), f, "MainForm_Load");
+            f.Show();
+            P.DB.NeueAnlegen(datei, format, "de-DE");
+            if (format == "ISYBAU-2001") U.DB.NeueAnlegenISYBAU_2001("H");
+            if (format == "ATVM143-1999") U.DB.NeueAnlegenATVM143_1999();
+            if (format == "KKSP-2005") U.DB.NeueAnlegenKKSP_2005();
+            f.ProjektÖffnen(datei);
+            return f;
+        }
+
+        static void NeueFeststellung(MainForm f, string meter)
+        {
+            Modal(() => Programm.Rufe(f, "bNeuFeststellung_Click", null, EventArgs.Empty), Station(meter),
+                  d => { Wähle(d, "listBoxZS1", "listBoxZS2", "listBoxZS3", "listBoxZS4"); Klick(d, "buttonOK"); });
+        }
+
+        [Theory]
+        [InlineData("ISYBAU-2001")]
+        [InlineData("ATVM143-1999")]
+        [InlineData("KKSP-2005")]
+        public void FeststellungNeuÄndernSortierenFotosLöschen(string format)
+        {
+            string datei;
+            MainForm f = NeuesProjekt(format, out datei);
             try
             {
-                P.DS.T_FeststellungenISYBAU_2001DataTable t = P.DB.db.T_FeststellungenISYBAU_2001;
-                int anzahl = t.Count;
-                Modal(() => Programm.Rufe(f, "bNeuFeststellung_Click", null, EventArgs.Empty), Station("12"),
-                      d => { Wähle(d, "listBoxZS1", "listBoxZS2", "listBoxZS3", "listBoxZS4"); Klick(d, "buttonOK"); });
-                Assert.Equal(anzahl + 1, t.Count);
-                P.DS.T_FeststellungenISYBAU_2001Row neu = null;
-                foreach (P.DS.T_FeststellungenISYBAU_2001Row r in t) if (r.S_Stationierung == 12) neu = r;
-                Assert.Equal(7, neu.S_SteuerZustandsKürzel.Length);
+                System.Data.DataTable t = P.DB.db.Tables["T_Feststellungen" + format.Replace('-', '_')];
+                NeueFeststellung(f, "12");
+                NeueFeststellung(f, "20");
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal(12.0, t.Rows[0]["S_Stationierung"]);
+                Assert.Equal(7, t.Rows[0]["S_SteuerZustandsKürzel"].ToString().Length);
 
-                MainForm.AktFeststellungNr = neu.S_FeststellungNr;
+                MainForm.AktFeststellungNr = (int)t.Rows[0]["S_FeststellungNr"];
                 Modal(() => C.TreeView.MenüFeststellungÄndern_Click(null, EventArgs.Empty),
                       d => { Eingabe(d, "tbAktStationierung", "99"); Klick(d, "bSpeichern"); });
-                Assert.Equal(99, neu.S_Stationierung);
+                Assert.Equal(99.0, t.Rows[0]["S_Stationierung"]);
 
                 C.TreeView.MenüFeststellungSortieren_Click(null, EventArgs.Empty);
-                Assert.Equal(99, t[MainForm.AktFid].S_Stationierung);
-                Assert.True(MainForm.AktFid == t.Count - 1 || t[MainForm.AktFid + 1].S_UntersuchungNr != MainForm.AktUntersuchungNr);
+                Assert.Equal(20.0, t.Rows[0]["S_Stationierung"]);
+                Assert.Equal(1, MainForm.AktFid);
 
                 C.TreeView.MenüFotosEin_Click(null, EventArgs.Empty);
-                Assert.True(t[MainForm.AktFid].S_FotoZeigen);
+                Assert.Equal(true, t.Rows[1]["S_FotoZeigen"]);
                 C.TreeView.MenüFotosAus_Click(null, EventArgs.Empty);
-                Assert.False(t[MainForm.AktFid].S_FotoZeigen);
+                Assert.Equal(false, t.Rows[1]["S_FotoZeigen"]);
 
                 Modal(() => C.TreeView.MenüFeststellungLöschen_Click(null, EventArgs.Empty), Antwort(DialogResult.Yes));
-                Assert.Equal(anzahl, t.Count);
+                Assert.Equal(1, t.Rows.Count);
+                P.DB.Init(datei);
+                Assert.Equal(20.0, P.DB.db.Tables[t.TableName].Rows[0]["S_Stationierung"]);
             }
             finally { Schließen(f, datei); }
         }
