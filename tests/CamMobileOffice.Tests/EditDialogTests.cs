@@ -50,10 +50,11 @@ namespace CamMobileOffice.Tests
 
         // Runs öffnen; each modal window that comes up is handed in turn to the next step
         // (a timer, so no dialog blocks the run).
-        static void Modal(Action öffnen, params Action<Form>[] schritte)
+        static void Modal(Action öffnen, params Action<Form> [] schritte)
         {
             int n = 0;
             Form letzte = null;
+            Exception fehler = null;
             Timer t = new Timer();
             t.Interval = 300;
             t.Tick += delegate
@@ -63,11 +64,13 @@ namespace CamMobileOffice.Tests
                     if (x.Modal && x.Visible) oben = x;
                 if (oben == null || oben == letzte || n >= schritte.Length) return;
                 letzte = oben;
-                System.Console.WriteLine("DBG "+oben.GetType().FullName+" "+oben.Text); schritte[n++](oben);
+                try { schritte[n++](oben); }
+                catch (Exception e) { fehler = e; oben.Close(); }
             };
             t.Start();
             try { öffnen(); }
             finally { t.Dispose(); }
+            if (fehler != null) throw new Exception("Schritt " + n, fehler);
             Assert.Equal(schritte.Length, n);
         }
 
@@ -153,7 +156,11 @@ namespace CamMobileOffice.Tests
 
         static void Wähle(Form d, params string[] listen)
         {
-            foreach (string l in listen) ((ListBox)Feld(d, l)).SelectedIndex = 0;
+            foreach (string l in listen)
+            {
+                ListBox b = (ListBox)Feld(d, l);
+                if (b.Items.Count > 0) b.SelectedIndex = 0;
+            }
         }
 
         // A new project of the format with one inspection, opened in the main window.
@@ -163,10 +170,11 @@ namespace CamMobileOffice.Tests
             MainForm f = Programm.Hauptfenster();
             f.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), f, "MainForm_Load");
             f.Show();
-            P.DB.NeueAnlegen(datei, format, "de-DE");
+            P.DB.NeueAnlegen(datei, format.StartsWith("DWA") ? "ISYBAU-2001" : format, "de-DE");
             if (format == "ISYBAU-2001") U.DB.NeueAnlegenISYBAU_2001("H");
             if (format == "ATVM143-1999") U.DB.NeueAnlegenATVM143_1999();
             if (format == "KKSP-2005") U.DB.NeueAnlegenKKSP_2005();
+            if (format == "DWA-M 149-2") ENProjekt(format);
             f.ProjektÖffnen(datei);
             return f;
         }
@@ -212,6 +220,59 @@ namespace CamMobileOffice.Tests
                 Assert.Equal(1, t.Rows.Count);
                 P.DB.Init(datei);
                 Assert.Equal(20.0, P.DB.db.Tables[t.TableName].Rows[0]["S_Stationierung"]);
+            }
+            finally { Schließen(f, datei); }
+        }
+
+        // An EN-based project as it comes in (NeueAnlegen knows only the older formats): one
+        // inspection and a property per catalogue group, of the control types 1 to 7.
+        static void ENProjekt(string format)
+        {
+            P.DB.db.T_Projekt[0].S_Austauschformat = format;
+            P.DS.tProjektRow p = P.DB.db.tProjekt.NewtProjektRow();
+            p.sPID = Guid.NewGuid();
+            P.DB.db.tProjekt.AddtProjektRow(p);
+            P.DS.tUntersuchungRow u = P.DB.db.tUntersuchung.NewtUntersuchungRow();
+            u.sPID = p.sPID;
+            u.sUID = Guid.NewGuid();
+            u.S_UntersuchungNr = 1;
+            u.sName = "H1";
+            P.DB.db.tUntersuchung.AddtUntersuchungRow(u);
+            int typ = 0;
+            foreach (C.DS_EN_DWA.tProjektEigenschaftenGruppenRow g in C.DB.db_EN_DWA.tProjektEigenschaftenGruppen.Rows)
+            {
+                P.DS.tProjektEigenschaftenRow e = P.DB.db.tProjektEigenschaften.NewtProjektEigenschaftenRow();
+                e.sPID = p.sPID;
+                e.sGruppeNr = g.sGruppeNr;
+                e.sTypNr = 2 + typ++ % 6;
+                e.sBezeichnungText = g.sBezeichnungGruppe;
+                e.sWertText = "";
+                e.sPflicht = 2;
+                P.DB.db.tProjektEigenschaften.AddtProjektEigenschaftenRow(e);
+            }
+            P.DB.Save(true);
+        }
+
+        [Fact]
+        public void ENProjektdatenInAufklappbarenGruppenOKSpeichert()
+        {
+            string datei;
+            MainForm f = NeuesProjekt("DWA-M 149-2", out datei);
+            try
+            {
+                Modal(() => Programm.Rufe(f, "menuItem23_Click", null, EventArgs.Empty), d =>
+                {
+                    TabPage seite = (TabPage)Feld(d, "tpPEN_DWA");
+                    NineRays.Windows.Forms.Magnetic.MagneticPanel[] gruppen = (NineRays.Windows.Forms.Magnetic.MagneticPanel[])Feld(d, "expander");
+                    Assert.Equal(C.DB.db_EN_DWA.tProjektEigenschaftenGruppen.Count, gruppen.Length);
+                    Assert.False(gruppen[0].IsCollapsed);
+                    Assert.True(gruppen[1].IsCollapsed);
+                    F.UCText text = (F.UCText)gruppen[0].Controls[0];
+                    ((TextBox)Feld(text, "tbWertText")).Text = "Stadt X";
+                    Klick(d, "buttonOK");
+                });
+                P.DB.Init(datei);
+                Assert.Equal("Stadt X", P.DB.db.tProjektEigenschaften[0].sWertText);
             }
             finally { Schließen(f, datei); }
         }
