@@ -276,5 +276,39 @@ namespace CamMobileOffice.Tests
             }
             finally { Schließen(f, datei); }
         }
+
+        [Fact]
+        public void ENDWAFeststellungNeuÄndernSortierenFotosLöschen()
+        {
+            string datei;
+            MainForm f = NeuesProjekt("DWA-M 149-2", out datei);
+            try
+            {
+                P.DS.tFeststellungDataTable t = P.DB.db.tFeststellung;
+                NeueFeststellung(f, "12");
+                NeueFeststellung(f, "20");
+                Assert.Equal(2, t.Count);
+                Assert.Equal(12m, t[0].sStationierung);
+                Assert.False(string.IsNullOrEmpty(t[0].sInspektionsCode));
+
+                MainForm.FID = t[0].sFID;
+                Modal(() => C.TreeView.MenüFeststellungÄndern_Click(null, EventArgs.Empty),
+                      d => { Eingabe(d, "tbAktStationierung", "99"); Klick(d, "bSpeichern"); });
+                Assert.Equal(99m, t[0].sStationierung);
+
+                C.TreeView.MenüFeststellungSortieren_Click(null, EventArgs.Empty);
+                Assert.Equal(20m, t[0].sStationierung);
+
+                C.TreeView.MenüFotosEin_Click(null, EventArgs.Empty);
+                Assert.True(t[1].sFotoZeigen);
+                C.TreeView.MenüFotosAus_Click(null, EventArgs.Empty);
+                Assert.False(t[1].sFotoZeigen);
+
+                MainForm.FID = t[1].sFID;
+                Modal(() => C.TreeView.MenüFeststellungLöschen_Click(null, EventArgs.Empty), Antwort(DialogResult.Yes));
+                Assert.Equal(1, t.Count);
+            }
+            finally { Schließen(f, datei); }
+        }
     }
 }
