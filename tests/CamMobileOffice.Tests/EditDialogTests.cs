@@ -63,7 +63,7 @@ namespace CamMobileOffice.Tests
                 foreach (Form x in Application.OpenForms)
                     if (x.Modal && x.Visible) oben = x;
                 if (oben == null || oben == letzte || n >= schritte.Length) return;
-                letzte = oben;
+                letzte = oben; Console.WriteLine("DBG " + n + " " + oben.GetType().FullName);
                 try { schritte[n++](oben); }
                 catch (Exception e) { fehler = e; oben.Close(); }
             };
@@ -309,6 +309,30 @@ namespace CamMobileOffice.Tests
                 Assert.Equal(1, t.Count);
             }
             finally { Schließen(f, datei); }
+        }
+
+        [Fact]
+        public void SchadensklassenFarbeWirdInConfigXmlGespeichert()
+        {
+            string datei = BeispielKopie();
+            MainForm f = Öffnen(datei);
+            string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "CamMobile-Office", "Config.xml");
+            try
+            {
+                Modal(() => Programm.Rufe(f, "menuItem1_Click", null, EventArgs.Empty),
+                      d => { ((DataGrid)Feld(d, "dataGrid1")).CurrentRowIndex = 1; d.BeginInvoke((MethodInvoker)delegate { d.GetType().GetMethod("dataGrid1_MouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { null, null }); }); },
+                      d => { ((ColorDialog)Feld(Application.OpenForms["Schadensklassen"], "colorDialog1")).Color = System.Drawing.Color.Blue; Knopf(d, "OK").PerformClick(); },
+                      d => d.Close());
+                P.DS gespeichert = new P.DS();
+                gespeichert.ReadXml(config);
+                Assert.Equal(System.Drawing.Color.Blue.ToArgb(), gespeichert.T_Schadenskürzel[1].S_Farbe);
+            }
+            finally
+            {
+                File.Delete(config);
+                C.DB.InitConfig();
+                Schließen(f, datei);
+            }
         }
     }
 }
