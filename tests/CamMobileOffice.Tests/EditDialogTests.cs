@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CamMobileOffice.B;
@@ -63,7 +65,7 @@ namespace CamMobileOffice.Tests
                 foreach (Form x in Application.OpenForms)
                     if (x.Modal && x.Visible) oben = x;
                 if (oben == null || oben == letzte || n >= schritte.Length) return;
-                letzte = oben; Console.WriteLine("DBG " + n + " " + oben.GetType().FullName);
+                letzte = oben;
                 try { schritte[n++](oben); }
                 catch (Exception e) { fehler = e; oben.Close(); }
             };
@@ -332,6 +334,68 @@ namespace CamMobileOffice.Tests
                 File.Delete(config);
                 C.DB.InitConfig();
                 Schließen(f, datei);
+            }
+        }
+
+        [Fact]
+        public void FeldSteuerelementeFärbenPflichtfelderUndSchreibenInDieZeile()
+        {
+            P.DS ds = new P.DS();
+            Func<int, string, P.DS.tProjektEigenschaftenRow> zeile = (pflicht, wert) =>
+            {
+                P.DS.tProjektEigenschaftenRow r = ds.tProjektEigenschaften.NewtProjektEigenschaftenRow();
+                r.sPflicht = pflicht;
+                r.sWertText = wert;
+                r.sBezeichnungText = "Feld";
+                ds.tProjektEigenschaften.AddtProjektEigenschaftenRow(r);
+                return r;
+            };
+            Func<P.DS.tProjektEigenschaftenRow, Control>[] textfelder = { r => new F.UCText(r), r => new F.UCZahlMitKomma(r), r => new F.UCZahlOhneKomma(r) };
+            foreach (Func<P.DS.tProjektEigenschaftenRow, Control> neu in textfelder)
+            {
+                P.DS.tProjektEigenschaftenRow r = zeile(2, "");
+                TextBox tb = (TextBox)Feld(neu(r), "tbWertText");
+                Assert.Equal(Color.Red, tb.BackColor);
+                tb.Text = "12";
+                Assert.Equal("12", r.sWertText);
+                Assert.Equal(SystemColors.Window, tb.BackColor);
+                tb.Text = "";
+                Assert.Equal(Color.Red, tb.BackColor);
+                Assert.Equal(Color.Orange, ((TextBox)Feld(neu(zeile(1, "")), "tbWertText")).BackColor);
+            }
+
+            P.DS.tProjektEigenschaftenRow ja = zeile(0, "1");
+            CheckBox cb = (CheckBox)Feld(new F.UCJaNein(ja), "cbJaNein");
+            Assert.True(cb.Checked);
+            cb.Checked = false;
+            Assert.Equal("False", ja.sWertText);
+
+            P.DS.tProjektEigenschaftenRow datum = zeile(0, new DateTime(2020, 5, 17).ToString());
+            DateTimePicker dp = (DateTimePicker)Feld(new F.UCDatum(datum), "dateTimePicker1");
+            Assert.Equal(new DateTime(2020, 5, 17), dp.Value.Date);
+            dp.Value = new DateTime(2021, 1, 2);
+            Assert.Equal(new DateTime(2021, 1, 2).ToString(), datum.sWertText);
+        }
+
+        [Fact]
+        public void TextTastaturMerktSichTexteJeTitel()
+        {
+            Programm.Hauptfenster();
+            string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "CamMobile-Office", "Config.xml");
+            string ergebnis = null;
+            try
+            {
+                Modal(() => ergebnis = C.TextTas.TastaturZeigen("?", "Ort"),
+                      d => { ((TextBox)Feld(d, "textBoxOut")).Text = "Am Markt"; Klick(d, "buttonTOK"); });
+                Assert.Equal("Am Markt", ergebnis);
+                Modal(() => ergebnis = C.TextTas.TastaturZeigen("am", "Ort"),
+                      d => { Assert.Contains("Am Markt", ((ListBox)Feld(d, "textBoxOutListe")).Items.Cast<object>()); Klick(d, "button1"); });
+                Assert.Equal("am", ergebnis);
+            }
+            finally
+            {
+                File.Delete(config);
+                C.DB.InitConfig();
             }
         }
     }
