@@ -45,11 +45,6 @@ namespace CamMobileOffice.Tests
             return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         }
 
-        static void Rufe(object o, string name)
-        {
-            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { typeof(object), typeof(EventArgs) }, null).Invoke(o, new object[] { null, EventArgs.Empty });
-        }
-
         // Runs öffnen; each modal window that comes up is handed in turn to the next step
         // (a timer, so no dialog blocks the run).
         static void Modal(Action öffnen, params Action<Form> [] schritte)
