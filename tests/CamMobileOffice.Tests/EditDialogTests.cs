@@ -393,5 +393,23 @@ namespace CamMobileOffice.Tests
                 C.DB.InitConfig();
             }
         }
+
+        [Fact]
+        public void FeststellungMitFotoAusDemVideo()
+        {
+            string datei = BeispielKopie();
+            MainForm f = Öffnen(datei);
+            try
+            {
+                V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + MainForm.AktUntersuchungNr + ".mpg");
+                Modal(() => Programm.Rufe(f, "bNeuFeststellung_Click", null, EventArgs.Empty), Station("12"),
+                      d => { Wähle(d, "listBoxZS1", "listBoxZS2", "listBoxZS3", "listBoxZS4"); Klick(d, "buttonFotoOK"); });
+                P.DS.T_FeststellungenISYBAU_2001Row neu = null;
+                foreach (P.DS.T_FeststellungenISYBAU_2001Row r in P.DB.db.T_FeststellungenISYBAU_2001) if (r.S_Stationierung == 12) neu = r;
+                Assert.True(neu.S_FotoZeigen);
+                Assert.True(File.Exists(Path.Combine(P.DB.AktProjektPfad, "U" + MainForm.AktUntersuchungNr + "F" + neu.S_FotoNummer + ".jpg")));
+            }
+            finally { V.Player.ClosePlayer(); Schließen(f, datei); }
+        }
     }
 }

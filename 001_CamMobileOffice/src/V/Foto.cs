@@ -33,7 +33,7 @@ namespace CamMobileOffice.V
 				{
 					EncoderParameters parameter = new EncoderParameters(1);
 					parameter.Param[0] = new EncoderParameter(Encoder.Quality, (long)Qualität);
-					Bild.Save(Pfad, codec, parameter);
+					Bild.Save(Pfad.Replace('\\', System.IO.Path.DirectorySeparatorChar), codec, parameter);
 					return;
 				}
 			}
