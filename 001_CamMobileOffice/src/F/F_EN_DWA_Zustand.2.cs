@@ -887,6 +887,8 @@ namespace CamMobileOffice.F
             this.AccessibleDescription = resources.GetString("$this.AccessibleDescription");
             this.AccessibleName = resources.GetString("$this.AccessibleName");
             this.AutoScaleBaseSize = ((System.Drawing.Size)(resources.GetObject("$this.AutoScaleBaseSize")));
+            // Load fixes the size and the panel positions in pixels, so the controls are not scaled to the font.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.AutoScroll = ((bool)(resources.GetObject("$this.AutoScroll")));
             this.AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("$this.AutoScrollMargin")));
             this.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("$this.AutoScrollMinSize")));

@@ -824,6 +824,8 @@ namespace CamMobileOffice.F
             // F_Feststellung_ATVM143_1999
             // 
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+            // Load fixes the size and the panel positions in pixels, so the controls are not scaled to the font.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.Thistle;
             this.ClientSize = new System.Drawing.Size(800, 1166);
             this.Controls.Add(this.panelZustand);
