@@ -25,11 +25,17 @@ namespace CamMobileOffice.Tests
             return Path.Combine(ordner, "Projekt.kdb");
         }
 
-        static MainForm Öffnen(string datei)
+        static MainForm Hauptfenster()
         {
             MainForm f = Programm.Hauptfenster();
             f.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), f, "MainForm_Load");
             f.Show();
+            return f;
+        }
+
+        static MainForm Öffnen(string datei)
+        {
+            MainForm f = Hauptfenster();
             f.ProjektÖffnen(datei);
             return f;
         }
@@ -47,7 +53,7 @@ namespace CamMobileOffice.Tests
 
         // Runs öffnen; each modal window that comes up is handed in turn to the next step
         // (a timer, so no dialog blocks the run).
-        static void Modal(Action öffnen, params Action<Form> [] schritte)
+        static void Modal(Action öffnen, params Action<Form>[] schritte)
         {
             int n = 0;
             Form letzte = null;
@@ -164,9 +170,7 @@ namespace CamMobileOffice.Tests
         static MainForm NeuesProjekt(string format, out string datei)
         {
             datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "Projekt.kdb");
-            MainForm f = Programm.Hauptfenster();
-            f.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), f, "MainForm_Load");
-            f.Show();
+            MainForm f = Hauptfenster();
             P.DB.NeueAnlegen(datei, format.StartsWith("DWA") ? "ISYBAU-2001" : format, "de-DE");
             if (format == "ISYBAU-2001") U.DB.NeueAnlegenISYBAU_2001("H");
             if (format == "ATVM143-1999") U.DB.NeueAnlegenATVM143_1999();
