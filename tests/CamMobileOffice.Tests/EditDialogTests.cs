@@ -377,24 +377,34 @@ namespace CamMobileOffice.Tests
         }
 
         [Fact]
-        public void TextTastaturMerktSichTexteJeTitel()
+        public void FestwortAusDerTextTastaturWirdFeststellungUndGemerkt()
         {
-            Programm.Hauptfenster();
+            string datei = BeispielKopie();
+            MainForm f = Öffnen(datei);
             string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "CamMobile-Office", "Config.xml");
             string ergebnis = null;
             try
             {
-                Modal(() => ergebnis = C.TextTas.TastaturZeigen("?", "Ort"),
-                      d => { ((TextBox)Feld(d, "textBoxOut")).Text = "Am Markt"; Klick(d, "buttonTOK"); });
-                Assert.Equal("Am Markt", ergebnis);
-                Modal(() => ergebnis = C.TextTas.TastaturZeigen("am", "Ort"),
-                      d => { Assert.Contains("Am Markt", ((ListBox)Feld(d, "textBoxOutListe")).Items.Cast<object>()); Klick(d, "button1"); });
-                Assert.Equal("am", ergebnis);
+                Modal(() => Programm.Rufe(f, "bNeuFeststellung_Click", null, EventArgs.Empty), Station("7"),
+                      d => { ((ListBox)Feld(d, "listBoxGruppePanelZustand")).SelectedIndex = 9; d.BeginInvoke((MethodInvoker)delegate { Klick(d, "buttonFestwortspeicher"); }); },
+                      d => { ((TextBox)Feld(d, "textBoxOut")).Text = "Schacht verschlammt"; Klick(d, "buttonTOK"); },
+                      d => Klick(d, "buttonOK"));
+                P.DS.T_FeststellungenISYBAU_2001Row neu = null;
+                foreach (P.DS.T_FeststellungenISYBAU_2001Row r in P.DB.db.T_FeststellungenISYBAU_2001) if (r.S_Stationierung == 7) neu = r;
+                Assert.Equal("II", neu.S_SteuerZustandsKürzel);
+                Assert.Equal("Schacht verschlammt", neu.S_Langtext);
+                Assert.Equal("Schacht verschlammt", C.DB.db.T_Festwortspeicher[C.DB.db.T_Festwortspeicher.Count - 1].S_Festwort);
+
+                // The keyboard offers the texts stored under its title that begin with what is typed; cancel returns the text given.
+                Modal(() => ergebnis = C.TextTas.TastaturZeigen("sch", "Festwortspeicher"),
+                      d => { Assert.Contains("Schacht verschlammt", ((ListBox)Feld(d, "textBoxOutListe")).Items.Cast<object>()); Klick(d, "button1"); });
+                Assert.Equal("sch", ergebnis);
             }
             finally
             {
                 File.Delete(config);
                 C.DB.InitConfig();
+                Schließen(f, datei);
             }
         }
 
