@@ -824,6 +824,8 @@ namespace CamMobileOffice.F
             // F_Feststellung_ATVM143_1999
             // 
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+            // Load fixes the size and the panel positions in pixels, so the controls are not scaled to the font.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.Thistle;
             this.ClientSize = new System.Drawing.Size(800, 1166);
             this.Controls.Add(this.panelZustand);
@@ -929,12 +931,11 @@ namespace CamMobileOffice.F
 
             Debug.WriteLine("ATVTextwahl_Load-E");
             
-            // Aligns this form's bottom-right corner with that of Form.ActiveForm, which must not
-            // be null here.
-            Location= new Point(ActiveForm.Location.X + ActiveForm.Width - Width, ActiveForm.Location.Y+ActiveForm.Height-Height);
-            Debug.WriteLine("L0=" + System.Convert.ToString(ActiveForm.Location.X)+"  L1=" + System.Convert.ToString(ActiveForm.Location.Y));
-            Debug.WriteLine("W0=" + System.Convert.ToString(ActiveForm.Width) + "  W1=" + System.Convert.ToString(Width));
-            Debug.WriteLine("H0=" + System.Convert.ToString(ActiveForm.Height) + "  H1=" + System.Convert.ToString(Height));
+            // Aligns this form's bottom-right corner with that of the main window.
+            Location= new Point(B.MainForm.f.Location.X + B.MainForm.f.Width - Width, B.MainForm.f.Location.Y+B.MainForm.f.Height-Height);
+            Debug.WriteLine("L0=" + System.Convert.ToString(B.MainForm.f.Location.X)+"  L1=" + System.Convert.ToString(B.MainForm.f.Location.Y));
+            Debug.WriteLine("W0=" + System.Convert.ToString(B.MainForm.f.Width) + "  W1=" + System.Convert.ToString(Width));
+            Debug.WriteLine("H0=" + System.Convert.ToString(B.MainForm.f.Height) + "  H1=" + System.Convert.ToString(Height));
 
         }
 

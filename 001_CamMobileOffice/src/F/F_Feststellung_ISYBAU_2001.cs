@@ -846,6 +846,8 @@ namespace CamMobileOffice.F
             // F_Feststellung_ISYBAU_2001
             // 
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+            // Load fixes the size and the panel positions in pixels, so the controls are not scaled to the font.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.Thistle;
             this.ClientSize = new System.Drawing.Size(800, 1106);
             this.Controls.Add(this.panelZustand);
@@ -952,9 +954,8 @@ namespace CamMobileOffice.F
             panelZustand.Location = new Point(0, 0);
             panelUnten.Location = new Point(0, 520);
             this.Size = new Size(806, 624);
-            // Places this form flush with the bottom-right corner of the form that is active at
-            // load time.
-            Location = new Point(System.Windows.Forms.Form.ActiveForm.Location.X + System.Windows.Forms.Form.ActiveForm.Width - this.Width, System.Windows.Forms.Form.ActiveForm.Location.Y + System.Windows.Forms.Form.ActiveForm.Height - this.Height);
+            // Places this form flush with the bottom-right corner of the main window.
+            Location = new Point(MainForm.f.Location.X + MainForm.f.Width - this.Width, MainForm.f.Location.Y + MainForm.f.Height - this.Height);
         }
 
         //************************************

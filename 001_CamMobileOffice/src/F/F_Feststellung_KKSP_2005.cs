@@ -820,6 +820,8 @@ namespace CamMobileOffice.F
 			// F_Feststellung_KKSP_2005
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+			// Load fixes the size and the panel positions in pixels, so the controls are not scaled to the font.
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.BackColor = System.Drawing.Color.Thistle;
 			this.ClientSize = new System.Drawing.Size(800, 1188);
 			this.Controls.Add(this.panelZustand);
@@ -926,11 +928,10 @@ namespace CamMobileOffice.F
 			panelUnten.Location = new System.Drawing.Point(0, 520);
 			
 			this.Size = new System.Drawing.Size(806, 624);
-			// Aligns the dialog with the bottom right corner of the active form; Form.ActiveForm
-			// must not be null here.
-			Point MPunkt = Form.ActiveForm.Location;
+			// Aligns the dialog with the bottom right corner of the main window.
+			Point MPunkt = MainForm.f.Location;
 			
-			this.Location = new Point(MPunkt.X + Form.ActiveForm.Width - this.Width, MPunkt.Y + Form.ActiveForm.Height - this.Height);
+			this.Location = new Point(MPunkt.X + MainForm.f.Width - this.Width, MPunkt.Y + MainForm.f.Height - this.Height);
 			
 			// Both group lists are filled from T_SteuerkürzelGruppe in the same order, so an index
 			// in one names the same group in the other.
