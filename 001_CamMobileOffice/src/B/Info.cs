@@ -23,7 +23,7 @@ namespace CamMobileOffice.B
             this.lProgramm.Font = new System.Drawing.Font("Arial", 14F, System.Drawing.FontStyle.Bold);
             this.lProgramm.Location = new System.Drawing.Point(10, 15);
             this.lProgramm.Size = new System.Drawing.Size(320, 30);
-            this.lProgramm.Text = "Renveno CamMobile Office";
+            this.lProgramm.Text = "CamMobile Office";
             this.lProgramm.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
             this.lVersion.Font = new System.Drawing.Font("Arial", 10F);

@@ -256,8 +256,9 @@ namespace CamMobileOffice.B
                 //Programm beenden, da keine Berechtigung vorhanden ist.
                 MessageBox.Show(res.GetMeldung(resenum.FEHLER.WibuKeyNichtBerechtigt));
                 // Return after Close so no project is opened and no registry lookup runs on a
-                // closing form.
-                this.Close();
+                // closing form. The form closes once Load has returned (Mono cannot go on showing
+                // a form that was closed inside its Load).
+                this.BeginInvoke(new MethodInvoker(this.Close));
                 return;
             }
 
