@@ -73,6 +73,14 @@ namespace CamMobileOffice.Tests
                 Programm.Rufe(f, "pbBalken_MouseDown", null, Maus(balken.Width / 4, 5));
                 Assert.Equal(MainForm.Status.Pause, MainForm.AktStatus);
                 Assert.Equal(25, Player.GetVideoPosProzent(), 0);
+
+                // The 8x tab: half a second of playing moves the video about 4 s on.
+                ((TabControl)Programm.Feld("tcRatio").GetValue(f)).SelectedIndex = 3;
+                Programm.Rufe(f, "tcRatio_SelectedIndexChanged", null, EventArgs.Empty);
+                double vorher = Player.GetVideoPosSec();
+                Player.StartPlayer();
+                System.Threading.Thread.Sleep(500);
+                Assert.InRange(Player.GetVideoPosSec() - vorher, 2.5, 8);
             }
             finally { Player.ClosePlayer(); f.Dispose(); Directory.Delete(ordner, true); }
         }
