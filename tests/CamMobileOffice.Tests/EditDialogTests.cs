@@ -13,16 +13,11 @@ namespace CamMobileOffice.Tests
     // (Programm.Hauptfenster sets the permission fields; MainForm_Load, which asks the dongle, is left out).
     public class EditDialogTests
     {
-        static string Beside(string datei) { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, datei); }
 
         // A copy of the sample project in a new temp folder; returns its Projekt.kdb.
         static string BeispielKopie()
         {
-            string ordner = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Directory.CreateDirectory(ordner);
-            foreach (string d in Directory.GetFiles(Beside("Beispiel")))
-                File.Copy(d, Path.Combine(ordner, Path.GetFileName(d)));
-            return Path.Combine(ordner, "Projekt.kdb");
+            return Path.Combine(Programm.BeispielKopie(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())), "Projekt.kdb");
         }
 
         static MainForm Hauptfenster()

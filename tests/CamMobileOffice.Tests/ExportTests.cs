@@ -66,11 +66,7 @@ namespace CamMobileOffice.Tests
         // The sample project (ISYBAU-2001) copied, with a photo for finding 2 of inspection 1.
         string Beispiel()
         {
-            string quelle = Path.Combine(Bin, "Beispiel");
-            string projekt = Path.Combine(ordner, "Beispiel");
-            Directory.CreateDirectory(projekt);
-            foreach (string datei in Directory.GetFiles(quelle))
-                File.Copy(datei, Path.Combine(projekt, Path.GetFileName(datei)));
+            string projekt = Programm.BeispielKopie(Path.Combine(ordner, "Beispiel"));
             f.ProjektÖffnen(Path.Combine(projekt, "Projekt.kdb"));
             DB.db.T_FeststellungenISYBAU_2001[1].S_FotoNummer = 1;
             File.WriteAllBytes(Path.Combine(projekt, "U1F1.jpg"), new byte[] { 1, 2, 3 });

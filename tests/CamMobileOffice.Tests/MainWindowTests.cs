@@ -20,33 +20,9 @@ namespace CamMobileOffice.Tests
         // A copy of the sample project; U2.mpg gets 3,000,000 bytes (120 s for the video stand-in).
         static string Beispiel()
         {
-            string quelle = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel");
-            string ordner = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Directory.CreateDirectory(ordner);
-            foreach (string datei in Directory.GetFiles(quelle))
-                File.Copy(datei, Path.Combine(ordner, Path.GetFileName(datei)));
+            string ordner = Programm.BeispielKopie(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()));
             File.WriteAllBytes(Path.Combine(ordner, "U2.mpg"), new byte[3000000]);
             return ordner;
-        }
-
-        // Answers the modal dialogs of a menu job: the folder dialog and message boxes with OK,
-        // the PopUp with the button named wahl.
-        static Timer Antworte(string wahl)
-        {
-            Timer t = new Timer();
-            t.Interval = 300;
-            t.Tick += delegate
-            {
-                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToArray())
-                {
-                    Button b = d.Controls.OfType<Button>().FirstOrDefault(k => k.Text == wahl);
-                    if (b != null) b.PerformClick();
-                    else if (d.AcceptButton != null) d.AcceptButton.PerformClick();
-                    else d.DialogResult = DialogResult.OK;
-                }
-            };
-            t.Start();
-            return t;
         }
 
         [Fact]
@@ -177,7 +153,7 @@ namespace CamMobileOffice.Tests
             string ordner = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(ordner);
             MainForm f = Programm.Hauptfenster();
-            Timer t = Antworte("ATVM143-1999");
+            Timer t = Programm.Antworte("ATVM143-1999");
             try
             {
                 f.ProjektÖffnen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel", "Projekt.kdb"));
@@ -198,7 +174,7 @@ namespace CamMobileOffice.Tests
         {
             string config = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "CamMobile-Office", "Config.xml");
             MainForm f = Programm.Hauptfenster();
-            Timer t = Antworte("OK");
+            Timer t = Programm.Antworte("OK");
             try
             {
                 Programm.Rufe(f, "miEnglisch_Click", null, EventArgs.Empty);

@@ -43,14 +43,7 @@ namespace CamMobileOffice.Tests
             return pv;
         }
 
-        string Beispiel(string name)
-        {
-            string ordner = Path.Combine(temp, name);
-            Directory.CreateDirectory(ordner);
-            foreach (string datei in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel")))
-                File.Copy(datei, Path.Combine(ordner, Path.GetFileName(datei)));
-            return ordner;
-        }
+        string Beispiel(string name) { return Programm.BeispielKopie(Path.Combine(temp, name)); }
 
         static T Feld<T>(object o, string name) { return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o); }
 

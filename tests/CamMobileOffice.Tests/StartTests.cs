@@ -12,24 +12,6 @@ namespace CamMobileOffice.Tests
 {
     public class StartTests
     {
-        // Reads the texts of each modal window that opens, then closes it with its accept button.
-        static Timer Lies(System.Collections.Generic.List<string> texte)
-        {
-            Timer t = new Timer();
-            t.Interval = 300;
-            t.Tick += delegate
-            {
-                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.Modal).ToArray())
-                {
-                    texte.AddRange(d.Controls.Cast<Control>().Select(k => k.Text));
-                    if (d.AcceptButton != null) d.AcceptButton.PerformClick();
-                    else d.DialogResult = DialogResult.OK;
-                }
-            };
-            t.Start();
-            return t;
-        }
-
         // The start as MainForm.Main does it, with the sample project as start argument and no
         // permission set by the test: the dongle stand-in refuses, the window closes and no
         // project is opened.
@@ -43,7 +25,7 @@ namespace CamMobileOffice.Tests
             FieldInfo start = typeof(MainForm).GetField("StartProjekt", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
             start.SetValue(null, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel", "Projekt.kdb"));
             var texte = new System.Collections.Generic.List<string>();
-            Timer t = Lies(texte);
+            Timer t = Programm.Antworte("OK", texte);
             MainForm f = new MainForm();
             try
             {
@@ -62,7 +44,7 @@ namespace CamMobileOffice.Tests
         {
             MainForm f = Programm.Hauptfenster();
             var texte = new System.Collections.Generic.List<string>();
-            Timer t = Lies(texte);
+            Timer t = Programm.Antworte("OK", texte);
             try
             {
                 Programm.Rufe(f, "menuItem10_Click", null, EventArgs.Empty);
