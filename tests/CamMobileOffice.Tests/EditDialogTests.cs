@@ -20,7 +20,7 @@ namespace CamMobileOffice.Tests
             return Path.Combine(Programm.BeispielKopie(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())), "Projekt.kdb");
         }
 
-        static MainForm Hauptfenster()
+        internal static MainForm Hauptfenster()
         {
             MainForm f = Programm.Hauptfenster();
             f.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), f, "MainForm_Load");
@@ -48,7 +48,7 @@ namespace CamMobileOffice.Tests
 
         // Runs öffnen; each modal window that comes up is handed in turn to the next step
         // (a timer, so no dialog blocks the run).
-        static void Modal(Action öffnen, params Action<Form>[] schritte)
+        internal static void Modal(Action öffnen, params Action<Form>[] schritte)
         {
             int n = 0;
             Form letzte = null;
@@ -73,14 +73,14 @@ namespace CamMobileOffice.Tests
         }
 
         // Typing into a field, then clicking a button (which takes the focus, so the field's binding writes).
-        static void Eingabe(Form d, string feld, string text)
+        internal static void Eingabe(Form d, string feld, string text)
         {
             Control c = (Control)Feld(d, feld);
             d.ActiveControl = c;
             c.Text = text;
         }
 
-        static void Klick(Form d, string knopf)
+        internal static void Klick(Form d, string knopf)
         {
             Button b = (Button)Feld(d, knopf);
             b.Focus();

@@ -152,21 +152,29 @@ namespace CamMobileOffice.Tests
         {
             string ordner = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             Directory.CreateDirectory(ordner);
-            MainForm f = Programm.Hauptfenster();
+            string alt = Path.Combine(Beispiel(), "Projekt.kdb");
+            byte[] altInhalt = File.ReadAllBytes(alt);
+            MainForm f = EditDialogTests.Hauptfenster();
             Timer t = Programm.Antworte("ATVM143-1999");
             try
             {
-                f.ProjektÖffnen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel", "Projekt.kdb"));
+                f.ProjektÖffnen(alt);
                 ((FolderBrowserDialog)Programm.Feld("folderBrowserDialog1").GetValue(f)).SelectedPath = ordner;
                 Programm.Rufe(f, "mIProjektNeuAnlegen_Click", null, EventArgs.Empty);
+                t.Dispose();
                 Assert.True(File.Exists(Path.Combine(ordner, "Projekt.kdb")));
                 Assert.Equal("ATVM143-1999", DB.AktAustauschFormat);
                 Assert.Empty(TV.UntersuchungListe);
-                // The new project, still without inspections, opens again (on the report view).
-                f.ProjektÖffnen(Path.Combine(ordner, "Projekt.kdb"));
                 Assert.Equal(MainForm.Bereich.Bericht, MainForm.AktBereich);
+
+                // Saving the project data goes to the new project, not to the one open before.
+                EditDialogTests.Modal(() => Programm.Rufe(f, "menuItem23_Click", null, EventArgs.Empty),
+                      d => { EditDialogTests.Eingabe(d, "ATVtbOrtDerUntersuchung", "Neustadt"); EditDialogTests.Klick(d, "buttonOK"); });
+                Assert.Equal(altInhalt, File.ReadAllBytes(alt));
+                DB.Init(Path.Combine(ordner, "Projekt.kdb"));
+                Assert.Equal("Neustadt", DB.db.T_ProjektATVM143_1999[0].S_OrtDerUntersuchung);
             }
-            finally { t.Dispose(); Player.ClosePlayer(); f.Dispose(); Directory.Delete(ordner, true); }
+            finally { t.Dispose(); Player.ClosePlayer(); f.Dispose(); Directory.Delete(ordner, true); Directory.Delete(Path.GetDirectoryName(alt), true); }
         }
 
         [Fact]

@@ -603,8 +603,7 @@ namespace CamMobileOffice.B
             
                MessageBox.Show(ausgabe, input);
                P.DB.NeueAnlegen(ausgabe + @"\Projekt.kdb", input, C.DB.AktSprache);
-               C.TreeView.Init();
-               C.TreeView.ListeNeuZeichnen();
+               ProjektÖffnen(ausgabe + @"\Projekt.kdb");
 
                 // The title shows the last folder name of the chosen path and the chosen format.
                 this.Text = @"Contoso CamMobile Office: " + ausgabeArray[ausgabeArray.Length - 1].ToString() + @" (" + input + @")";
