@@ -163,19 +163,43 @@ namespace CamMobileOffice.Tests
             finally { File.Delete(logo); }
         }
 
+        // The highest job number the printer queue has seen.
+        static int LetzterDruckauftrag()
+        {
+            System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("lpstat", "-W all -o") { UseShellExecute = false, RedirectStandardOutput = true });
+            string aufträge = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return System.Text.RegularExpressions.Regex.Matches(aufträge, @"-(\d+)\s").Cast<System.Text.RegularExpressions.Match>().Select(m => int.Parse(m.Groups[1].Value)).DefaultIfEmpty(0).Max();
+        }
+
         [Fact]
         public void HGDruckenDrucktJedeGewählteUntersuchung()
         {
-            MainForm f = Beispiel();
+            // The report tab draws its preview with the same document, then the dialog prints.
+            MainForm f = EditDialogTests.Hauptfenster();
+            f.ProjektÖffnen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel", "Projekt.kdb"));
+            ((TabControl)Programm.Feld("tcMain").GetValue(f)).SelectedIndex = 1;
+            Programm.Rufe(f, "tBereicht_Tick", null, EventArgs.Empty);
+            ((PrintPreviewControl)Programm.Feld("pPC").GetValue(f)).Refresh();
+            int vorher = LetzterDruckauftrag();
             List<string> jobs = new List<string>();
-            f.pD.PrintController = new PreviewPrintController();
             f.pD.EndPrint += (o, e) => jobs.Add(f.pD.DocumentName + ":" + D.HaltungsGrafik.AnzahlSeiten);
-            D.HGDrucken d = new D.HGDrucken();
-            typeof(D.HGDrucken).GetMethod("HGDrucken_Load", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(d, new object[] { null, EventArgs.Empty });
-            foreach (string m in new[] { "bAlleWählen_Click", "bDrucken_Click" })
-                typeof(D.HGDrucken).GetMethod(m, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(d, new object[] { null, EventArgs.Empty });
-            // 42.5 m, 38.0 m and 25.3 m of pipe at 1:100.
+            // No window may come up: the dialog prints without asking, so a window is an error box.
+            List<string> fenster = new List<string>();
+            Timer t = Programm.Antworte("OK", fenster);
+            try
+            {
+                D.HGDrucken d = new D.HGDrucken();
+                typeof(D.HGDrucken).GetMethod("HGDrucken_Load", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(d, new object[] { null, EventArgs.Empty });
+                foreach (string m in new[] { "bAlleWählen_Click", "bDrucken_Click" })
+                    typeof(D.HGDrucken).GetMethod(m, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(d, new object[] { null, EventArgs.Empty });
+                for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+            }
+            finally { t.Dispose(); f.Dispose(); }
+            // 42.5 m, 38.0 m and 25.3 m of pipe at 1:100, each a job for the printer.
             Assert.Equal(new[] { "U-Nr1:3", "U-Nr2:3", "U-Nr3:2" }, jobs);
+            Assert.Empty(fenster);
+            Assert.Equal(vorher + 3, LetzterDruckauftrag());
         }
 
         [Fact]

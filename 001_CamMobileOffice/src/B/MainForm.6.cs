@@ -219,6 +219,8 @@ namespace CamMobileOffice.B
 
             printDialog1.Document = pD;
             result = printDialog1.ShowDialog();
+            // The preview leaves its own controller on the shared document (Mono).
+            pD.PrintController = new System.Drawing.Printing.StandardPrintController();
             if (result == DialogResult.OK)
                 pD.Print();
         }
@@ -353,6 +355,7 @@ namespace CamMobileOffice.B
                 return;
 
             DialogResult result = printDialog1.ShowDialog();
+            pD.PrintController = new System.Drawing.Printing.StandardPrintController();
             if (result == DialogResult.OK)
                 pD.Print();
 

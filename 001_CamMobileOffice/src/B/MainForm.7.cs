@@ -381,6 +381,7 @@ namespace CamMobileOffice.B
             // applies to this document.
             printDialog1.Document = pdZusammenfassung;
             DialogResult result = printDialog1.ShowDialog();
+            pdZusammenfassung.PrintController = new System.Drawing.Printing.StandardPrintController();
             if (result == DialogResult.OK)
             {
                 pdZusammenfassung.Print();

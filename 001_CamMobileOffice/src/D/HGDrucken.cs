@@ -251,6 +251,8 @@ namespace CamMobileOffice.D
 
 		private void bDrucken_Click(object sender, System.EventArgs e)
 		{
+			// The report preview leaves its own controller on the shared document (Mono).
+			CamMobileOffice.B.MainForm.f.pD.PrintController = new System.Drawing.Printing.StandardPrintController();
 			for (int I = 0; I < lbUntersuchungen.Items.Count; I++)
 				if (lbUntersuchungen.GetSelected(I))
 				{
