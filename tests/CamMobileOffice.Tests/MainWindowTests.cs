@@ -84,23 +84,38 @@ namespace CamMobileOffice.Tests
             finally { Player.ClosePlayer(); f.Dispose(); Directory.Delete(ordner, true); }
         }
 
+        static void Filter(string vonPunkt, string bisPunkt)
+        {
+            FilterUntersuchung d = new FilterUntersuchung();
+            d.Controls.OfType<TextBox>().ElementAt(1).Text = vonPunkt;
+            d.Controls.OfType<TextBox>().ElementAt(2).Text = bisPunkt;
+            typeof(FilterUntersuchung).GetMethod("bOK_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(d, new object[] { null, EventArgs.Empty });
+        }
+
         [Fact]
         public void FilterNachVonPunktUndFilterAus()
         {
+            string ordner = Beispiel();
             MainForm f = Programm.Hauptfenster();
             try
             {
-                f.ProjektÖffnen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel", "Projekt.kdb"));
-                FilterUntersuchung d = new FilterUntersuchung();
-                d.Controls.OfType<TextBox>().ElementAt(1).Text = "s02";
-                typeof(FilterUntersuchung).GetMethod("bOK_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(d, new object[] { null, EventArgs.Empty });
-                Assert.Equal(new[] { "2:S02-S03/3" }, Liste());
+                f.ProjektÖffnen(Path.Combine(ordner, "Projekt.kdb"));
+                DB.db.T_UntersuchungenISYBAU_2001[1].S_HGMassstab = 250;
+                Filter("", "S03");
+                Assert.Equal(new[] { "2:S02-S03/3", "3:S04-S03/3" }, Liste());
+                // A click on the second inspection listed shows its own scale and stores none into another.
+                Programm.Rufe(f, "pbTreeView_MouseDown", null, Maus(50, 60));
+                Assert.Equal(3, MainForm.AktUntersuchungNr);
+                Assert.Equal("1:100", f.cbMaßstab.Text);
+                Assert.Equal(new[] { 100, 250, 100 }, DB.db.T_UntersuchungenISYBAU_2001.Cast<DS.T_UntersuchungenISYBAU_2001Row>().Select(u => u.S_HGMassstab));
 
+                Filter("s02", "");
+                Assert.Equal(new[] { "2:S02-S03/3" }, Liste());
                 Programm.Rufe(f, "bFilterAus_Click", null, EventArgs.Empty);
                 Assert.Equal(3, TV.UntersuchungListe.Length);
                 Assert.Equal("", f.filterVonPunkt);
             }
-            finally { Player.ClosePlayer(); f.Dispose(); }
+            finally { Player.ClosePlayer(); f.Dispose(); Directory.Delete(ordner, true); }
         }
 
         [Fact]

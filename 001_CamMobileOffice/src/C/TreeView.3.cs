@@ -117,8 +117,8 @@ namespace CamMobileOffice.C
               {
               // With no scale stored for the inspection, the scale from the first print settings
               // row is shown instead, always as "1:" plus the number.
-              if (!P.DB.db.T_UntersuchungenATVM143_1999[u].IsS_HGMassstabNull())
-                {B.MainForm.f.cbMaßstab.Text="1:"+P.DB.db.T_UntersuchungenATVM143_1999[u].S_HGMassstab.ToString();
+              if (!P.DB.db.T_UntersuchungenATVM143_1999[B.MainForm.AktUid].IsS_HGMassstabNull())
+                {B.MainForm.f.cbMaßstab.Text="1:"+P.DB.db.T_UntersuchungenATVM143_1999[B.MainForm.AktUid].S_HGMassstab.ToString();
                 B.MainForm.f.cbMaßstab.Refresh();}
               else
                {B.MainForm.f.cbMaßstab.Text="1:"+DB.db.T_DruckenEinstellungen[0].S_Massstab.ToString();
@@ -128,8 +128,8 @@ namespace CamMobileOffice.C
                 P.DB.AktAustauschFormat == "Sufrib2" || P.DB.AktAustauschFormat == "Svenskt VattenP93" ||
                 P.DB.AktAustauschFormat=="NORVAR 145-2005")
               {
-              if (!P.DB.db.tUntersuchung[u].IssHGMaßstabNull())
-                {B.MainForm.f.cbMaßstab.Text="1:"+P.DB.db.tUntersuchung[u].sHGMaßstab.ToString();
+              if (!P.DB.db.tUntersuchung[B.MainForm.AktUid].IssHGMaßstabNull())
+                {B.MainForm.f.cbMaßstab.Text="1:"+P.DB.db.tUntersuchung[B.MainForm.AktUid].sHGMaßstab.ToString();
                 B.MainForm.f.cbMaßstab.Refresh();}
               else
                 {B.MainForm.f.cbMaßstab.Text="1:"+DB.db.T_DruckenEinstellungen[0].S_Massstab.ToString();
@@ -137,8 +137,8 @@ namespace CamMobileOffice.C
               }
             if (P.DB.AktAustauschFormat=="ISYBAU-2001")
               {
-              if (!P.DB.db.T_UntersuchungenISYBAU_2001[u].IsS_HGMassstabNull())
-                {B.MainForm.f.cbMaßstab.Text="1:"+P.DB.db.T_UntersuchungenISYBAU_2001[u].S_HGMassstab.ToString();
+              if (!P.DB.db.T_UntersuchungenISYBAU_2001[B.MainForm.AktUid].IsS_HGMassstabNull())
+                {B.MainForm.f.cbMaßstab.Text="1:"+P.DB.db.T_UntersuchungenISYBAU_2001[B.MainForm.AktUid].S_HGMassstab.ToString();
                 B.MainForm.f.cbMaßstab.Refresh();}
               else
                 {B.MainForm.f.cbMaßstab.Text="1:"+DB.db.T_DruckenEinstellungen[0].S_Massstab.ToString();
