@@ -139,12 +139,19 @@ namespace CamMobileOffice.Tests
         {
             string projekt = Beispiel();
             File.Delete(Path.Combine(projekt, "U2.mpg"));
+            // A fourth inspection made by the program's video import.
+            string film = Path.Combine(ordner, "Film.mpg");
+            File.WriteAllBytes(film, new byte[] { 4 });
+            ((OpenFileDialog)Programm.Feld("openFileDialog1").GetValue(f)).FileName = film;
+            using (Programm.Antworte("Haltung"))
+                Programm.Rufe(f, "mINeueUntersuchung_Click", null, EventArgs.Empty);
             Exportiere(new E_WinCanV8_konfig(), null);
             DSWinCanV8 ds = new DSWinCanV8();
             ds.ReadXml(Path.Combine(ziel, "WinCanV8.xml"));
-            Assert.Equal(3, ds.tUntersuchung.Count);
+            Assert.Equal(4, ds.tUntersuchung.Count);
             Assert.Contains("Riss längs", File.ReadAllText(Path.Combine(ziel, "WinCanV8.xml")));
             Assert.True(File.Exists(Path.Combine(ziel, "U1.mpg")));
+            Assert.Equal(new byte[] { 4 }, File.ReadAllBytes(Path.Combine(ziel, "U4.mpg")));
             Assert.False(File.Exists(Path.Combine(ziel, "U2.mpg")));
             Assert.True(File.Exists(Path.Combine(ziel, "U1F1.jpg")));
         }

@@ -393,6 +393,7 @@ namespace CamMobileOffice.U
          UntersuchungsSatz.S_StraßennameStandortbezeichnung = "";
          UntersuchungsSatz.S_DatumDerUntersuchung = DateTime.Today;
          UntersuchungsSatz.S_AustauschformatTyp = AustauschformatTyp;
+         UntersuchungsSatz.S_FilmDateiName = "U" + UntersuchungsSatz.S_UntersuchungNr.ToString() + ".mpg";
          UntersuchungsSatz.S_NummerDerVideokassette = "";
          UntersuchungsSatz.S_Untersuchungsart = 1;
          UntersuchungsSatz.S_Untersuchungsrichtung = "";
@@ -427,6 +428,7 @@ namespace CamMobileOffice.U
          UntersuchungsSatz.S_StraßennameStandortbezeichnung = "";
          UntersuchungsSatz.S_DatumDerUntersuchung = DateTime.Today;
          UntersuchungsSatz.S_NummerDerVideokassette = "";
+         UntersuchungsSatz.S_FilmDateiName = "U" + UntersuchungsSatz.S_UntersuchungNr.ToString() + ".mpg";
          UntersuchungsSatz.S_HaltungBezeichnung = "";
          UntersuchungsSatz.S_HaltungVon = "";
          UntersuchungsSatz.S_HaltungBis = "";
