@@ -390,6 +390,17 @@ namespace CamMobileOffice.Tests
                 Assert.Equal("Schacht verschlammt", neu.S_Langtext);
                 Assert.Equal("Schacht verschlammt", C.DB.db.T_Festwortspeicher[C.DB.db.T_Festwortspeicher.Count - 1].S_Festwort);
 
+                // A click on "Eingeblendeter Text" (its MouseUp) opens the keyboard for that box; then OK.
+                Modal(() => Programm.Rufe(f, "bNeuFeststellung_Click", null, EventArgs.Empty), Station("8"),
+                      d => { Wähle(d, "listBoxZS1", "listBoxZS2", "listBoxZS3", "listBoxZS4"); d.BeginInvoke((MethodInvoker)delegate
+                      {
+                          typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Feld(d, "textBoxAtvText"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                          Klick(d, "buttonOK");
+                      }); },
+                      d => { ((TextBox)Feld(d, "textBoxOut")).Text = "Riss nachgetragen"; Klick(d, "buttonTOK"); });
+                foreach (P.DS.T_FeststellungenISYBAU_2001Row r in P.DB.db.T_FeststellungenISYBAU_2001) if (r.S_Stationierung == 8) neu = r;
+                Assert.Equal("Riss nachgetragen", neu.S_Langtext);
+
                 // The keyboard offers the texts stored under its title that begin with what is typed; cancel returns the text given.
                 Modal(() => ergebnis = C.TextTas.TastaturZeigen("sch", "Festwortspeicher"),
                       d => { Assert.Contains("Schacht verschlammt", ((ListBox)Feld(d, "textBoxOutListe")).Items.Cast<object>()); Klick(d, "button1"); });

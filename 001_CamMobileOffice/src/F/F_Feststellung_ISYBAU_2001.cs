@@ -596,6 +596,7 @@ namespace CamMobileOffice.F
             this.textBoxAtvText.TabStop = false;
             this.textBoxAtvText.Text = "textBoxATV  sdjhf sudhf sudhf d fdffhg djfhg dkfjh gdjfhg djfhg kdfjh gkdfjhg djj" +
                 "fhg kdfjhg kdfjh gkdfjh gkdfjhg kdfjh gkdfjh gkdfjh gdfg df g";
+            this.textBoxAtvText.MouseUp += new System.Windows.Forms.MouseEventHandler(this.textBoxAtvText_MouseUp);
             // 
             // labelEingeblendeterText
             // 
