@@ -106,14 +106,16 @@ namespace CamMobileOffice.Tests
             MainForm f = Öffnen(datei);
             try
             {
+                // Cancel drops the typed value: it is neither in the row nor written by the next save.
+                Modal(() => Programm.Rufe(f, "menuItem23_Click", null, EventArgs.Empty),
+                      d => { Eingabe(d, "ISYBAUtbBemerkung", "verworfen"); Klick(d, "buttonClose"); });
+                Assert.Equal("Beispielprojekt", P.DB.db.T_ProjektISYBAU_2001[0].S_BeliebigerText);
+
                 Modal(() => Programm.Rufe(f, "menuItem23_Click", null, EventArgs.Empty),
                       d => { Eingabe(d, "ISYBAUtbAktenzeichen", "AZ 99"); Klick(d, "buttonOK"); });
                 P.DB.Init(datei);
                 Assert.Equal("AZ 99", P.DB.db.T_ProjektISYBAU_2001[0].S_Aktenzeichen);
-
-                Modal(() => Programm.Rufe(f, "menuItem23_Click", null, EventArgs.Empty),
-                      d => { Eingabe(d, "ISYBAUtbAktenzeichen", "verworfen"); Klick(d, "buttonClose"); });
-                Assert.Equal("AZ 99", P.DB.db.T_ProjektISYBAU_2001[0].S_Aktenzeichen);
+                Assert.Equal("Beispielprojekt", P.DB.db.T_ProjektISYBAU_2001[0].S_BeliebigerText);
             }
             finally { Schließen(f, datei); }
         }
@@ -126,6 +128,12 @@ namespace CamMobileOffice.Tests
             string ordner = Path.GetDirectoryName(datei);
             try
             {
+                // Cancel on inspection 2 (clicked in the tree) drops the typed street: not in the row, not in the next saves.
+                Programm.Rufe(f, "pbTreeView_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 50, 60, 0));
+                Modal(() => Programm.Rufe(f, "menuItem24_Click", null, EventArgs.Empty),
+                      d => { Eingabe(d, "tbStandort", "VERWORFEN"); Klick(d, "buttonClose"); });
+                Assert.Equal("Hauptstraße", P.DB.db.T_UntersuchungenISYBAU_2001[1].S_StraßennameStandortbezeichnung);
+
                 ((OpenFileDialog)Programm.Feld("openFileDialog1").GetValue(f)).FileName = Path.Combine(ordner, "U1.mpg");
                 Modal(() => Programm.Rufe(f, "mINeueUntersuchung_Click", null, EventArgs.Empty),
                       d => Knopf(d, "Open").PerformClick(),
@@ -138,6 +146,7 @@ namespace CamMobileOffice.Tests
                       d => { Eingabe(d, "tbBezeichnung", "H 4711"); Klick(d, "buttonOK"); });
                 P.DB.Init(datei);
                 Assert.Equal("H 4711", P.DB.db.T_UntersuchungenISYBAU_2001[3].S_Bezeichnung);
+                Assert.Equal("Hauptstraße", P.DB.db.T_UntersuchungenISYBAU_2001[1].S_StraßennameStandortbezeichnung);
 
                 Modal(() => C.TreeView.MenüUntersuchungLöschen_Click(null, EventArgs.Empty), Antwort(DialogResult.OK));
                 Assert.Equal(3, P.DB.db.T_UntersuchungenISYBAU_2001.Count);

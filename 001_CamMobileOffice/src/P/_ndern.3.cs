@@ -112,6 +112,8 @@ namespace CamMobileOffice.P
         {
         // Undoes all edits since the last AcceptChanges, which Init and both Save methods call.
         DB.db.RejectChanges();
+        // The bound boxes are then reread, or they write their text back on closing (Mono).
+        foreach (System.Data.DataTable t in DB.db.Tables) BindingContext[t].CancelCurrentEdit();
         Close();
         }
 

@@ -430,6 +430,8 @@ namespace CamMobileOffice.U
 			// Discards every pending change in DB.db, including any made outside this dialog since
 			// the last save or accept. Because no result is set, a modal caller receives Cancel.
 			P.DB.db.RejectChanges();
+			// The bound boxes are then reread, or they write their text back on closing (Mono).
+			foreach (System.Data.DataTable t in P.DB.db.Tables) BindingContext[t].CancelCurrentEdit();
 			Close();
 		}
 
