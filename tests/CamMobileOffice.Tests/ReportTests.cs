@@ -14,7 +14,8 @@ namespace CamMobileOffice.Tests
 {
     // Reports of the sample project, drawn into the preview through the main window's print
     // documents (behind the licence check: Programm.Hauptfenster). Mono's page settings need an
-    // installed printer; .ci/run sets up a CUPS PDF printer, the preview sends nothing to it.
+    // installed printer; .ci/run sets up a CUPS PDF printer. The preview sends nothing to it; the
+    // HGDrucken test prints to it.
     public class ReportTests
     {
         static readonly string KonfigOrdner = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "CamMobile-Office");
