@@ -142,6 +142,16 @@ namespace CamMobileOffice.Tests
                 Assert.Equal("H", P.DB.db.T_UntersuchungenISYBAU_2001[3].S_AustauschformatTyp);
                 Assert.True(File.Exists(Path.Combine(ordner, "U4.mpg")));
 
+                // Cancel on the imported inspection (empty number boxes) closes the dialog and drops the text;
+                // a dialog left open is closed here, so the run goes on.
+                object alt = P.DB.db.T_UntersuchungenISYBAU_2001[3]["S_Bezeichnung"];
+                bool offen = false;
+                Modal(() => Programm.Rufe(f, "menuItem24_Click", null, EventArgs.Empty),
+                      d => { Eingabe(d, "tbBezeichnung", "VERWORFEN"); Klick(d, "buttonClose");
+                             if (offen = d.Visible) d.DialogResult = DialogResult.Cancel; });
+                Assert.False(offen);
+                Assert.Equal(alt, P.DB.db.T_UntersuchungenISYBAU_2001[3]["S_Bezeichnung"]);
+
                 Modal(() => Programm.Rufe(f, "menuItem24_Click", null, EventArgs.Empty),
                       d => { Eingabe(d, "tbBezeichnung", "H 4711"); Klick(d, "buttonOK"); });
                 P.DB.Init(datei);

@@ -428,10 +428,12 @@ namespace CamMobileOffice.U
 		private void buttonClose_Click(object sender, EventArgs e)
 		{
 			// Discards every pending change in DB.db, including any made outside this dialog since
-			// the last save or accept. Because no result is set, a modal caller receives Cancel.
+			// the last save or accept. The result is set to Cancel, so the dialog closes without
+			// validating its bound boxes (Mono) and a modal caller receives Cancel.
 			P.DB.db.RejectChanges();
 			// The bound boxes are then reread, or they write their text back on closing (Mono).
 			foreach (System.Data.DataTable t in P.DB.db.Tables) BindingContext[t].CancelCurrentEdit();
+			DialogResult = DialogResult.Cancel;
 			Close();
 		}
 
