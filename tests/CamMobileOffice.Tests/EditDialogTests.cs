@@ -28,7 +28,7 @@ namespace CamMobileOffice.Tests
             return f;
         }
 
-        static MainForm Öffnen(string datei)
+        internal static MainForm Öffnen(string datei)
         {
             MainForm f = Hauptfenster();
             f.ProjektÖffnen(datei);

@@ -177,8 +177,7 @@ namespace CamMobileOffice.Tests
         public void HGDruckenDrucktJedeGewählteUntersuchung()
         {
             // The report tab draws its preview with the same document, then the dialog prints.
-            MainForm f = EditDialogTests.Hauptfenster();
-            f.ProjektÖffnen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel", "Projekt.kdb"));
+            MainForm f = EditDialogTests.Öffnen(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel", "Projekt.kdb"));
             ((TabControl)Programm.Feld("tcMain").GetValue(f)).SelectedIndex = 1;
             Programm.Rufe(f, "tBereicht_Tick", null, EventArgs.Empty);
             ((PrintPreviewControl)Programm.Feld("pPC").GetValue(f)).Refresh();
