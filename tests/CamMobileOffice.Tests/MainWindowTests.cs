@@ -146,10 +146,15 @@ namespace CamMobileOffice.Tests
                     v2.tFeststellung.AddtFeststellungRow(r);
                 }
             }
-            v2.WriteXml(Path.Combine(ordner, "ProjektV2.kdb"));
             MainForm f = Programm.Hauptfenster();
             try
             {
+                // An unreadable old file is reported and no project file is written from it.
+                File.WriteAllText(Path.Combine(ordner, "ProjektV2.kdb"), "<kaputt");
+                ProjectToolTests.Bediene(() => Programm.Rufe(f, "ProjektV2Import", Path.Combine(ordner, "ProjektV2.kdb"), Path.Combine(ordner, "Projekt.kdb"), ordner), d => d.Close());
+                Assert.False(File.Exists(Path.Combine(ordner, "Projekt.kdb")));
+
+                v2.WriteXml(Path.Combine(ordner, "ProjektV2.kdb"));
                 Programm.Rufe(f, "ProjektV2Import", Path.Combine(ordner, "ProjektV2.kdb"), Path.Combine(ordner, "Projekt.kdb"), ordner);
                 Assert.True(File.Exists(Path.Combine(ordner, "Projekt.kdb")));
                 Assert.Equal("ATVM143-1999", DB.AktAustauschFormat);

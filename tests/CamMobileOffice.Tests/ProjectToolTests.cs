@@ -57,7 +57,7 @@ namespace CamMobileOffice.Tests
 
         // Answers the windows a handler opens modally, as a user would: a timer hands each one to
         // antwort; after 30 s it disposes them, so a tool that never finishes fails instead of hanging.
-        static void Bediene(Action aktion, Action<Form> antwort)
+        internal static void Bediene(Action aktion, Action<Form> antwort)
         {
             DateTime ende = DateTime.Now.AddSeconds(30);
             Timer t = new Timer { Interval = 100 };

@@ -467,6 +467,7 @@ namespace CamMobileOffice.B {
 			}
 			catch(Exception e){
 				MessageBox.Show(e.StackTrace);
+				return;
 			}
 			int Unr = 1;
 			int Fnr = 1;
@@ -620,7 +621,7 @@ namespace CamMobileOffice.B {
 		//------------------------------------------------------------------------
 		private void miProjektSchließen_Click(object sender, System.EventArgs e) {
 			// Closes all MDI child windows. The project data itself remains loaded.
-			for(int i = 0; i < this.MdiChildren.Length; ++i)
+			for(int i = this.MdiChildren.Length - 1; i >= 0; --i)
 				this.MdiChildren[i].Close();
         }
 
