@@ -28,6 +28,7 @@ namespace CamMobileOffice.B {
                         //evt. DVD kommt von Roboter; eine DVD-Nr finden, mit der der Jump durchgeführt werden kann
                         // Zeige Messagebox und lese DVD aus bis Cancel gedrückt oder Filmdatei gefunden!
                         string DVDNr = "";
+                        string filmPfad = DB.AktProjektPfad + "\\U" + aktUntersuchungNr.ToString() + ".mpg";
 
                         // Every exchange format first tries U<inspection number>.mpg in the
                         // project folder. The tables are only searched for a disc label when this
@@ -70,6 +71,7 @@ namespace CamMobileOffice.B {
                                         {
                                             if (!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_DatenträgerbezeichnungNull())
                                                 DVDNr = DB.db.T_UntersuchungenISYBAU_2001[i].S_Datenträgerbezeichnung;
+                                            filmPfad = Path.Combine(DB.AktProjektPfad, DB.db.T_UntersuchungenISYBAU_2001[i].S_FilmDateiName);
                                             break;
                                         }
                                     }
@@ -106,16 +108,15 @@ namespace CamMobileOffice.B {
                             {
                                 // This keeps asking for the disc until the video file appears at
                                 // the project path or the user presses Cancel. Pressing OK without
-                                // inserting the disc just shows the prompt again. Note that the
-                                // check uses the U<number>.mpg name even for ISYBAU-2001, whose
-                                // own film file name was tested above.
-                                while (!File.Exists(DB.AktProjektPfad + "\\U" + aktUntersuchungNr.ToString() + ".mpg") &&
+                                // inserting the disc just shows the prompt again. For ISYBAU-2001
+                                // the check uses the film file name stored for the inspection.
+                                while (!File.Exists(filmPfad) &&
                                     dgrResult != DialogResult.Cancel)
                                     dgrResult = MessageBox.Show(String.Format(Res.res.GetMeldung(Res.resenum.INFO.BitteDVD_P0_einlegen), DVDNr), "", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
 
                                 if (dgrResult != DialogResult.Cancel)
                                 {
-                                    V.Player.OpenPlayer(DB.AktProjektPfad + "\\U" + aktUntersuchungNr.ToString() + ".mpg");
+                                    V.Player.OpenPlayer(filmPfad);
                                     V.HG.InitHaltungsGrafikVideo(); // ist notwendig wenn Bildausschnitt gemacht wurde (siehe V.HG.AktKameraPos())
                                     tVideoPlay.Enabled = true;
                                     ChangeStatus(Status.Play);
@@ -331,12 +332,13 @@ namespace CamMobileOffice.B {
                 if (NeuPosY >= -1 * Mitte - 40 && NeuPosY <= Mitte + 40)
                     if (PosInSec + i >= 0 & PosInSec + i <= Math.Floor(V.Player.GetMaxVideoPosSec() + 1))
                     {
-                        g.FillRectangle(new SolidBrush(Color.Black), Mitte + NeuPosY , PosYOben + 6, 6, 32);
-                        g.FillRectangle(new SolidBrush(Color.Thistle), Mitte + NeuPosY + 6, PosYOben + 6, 24, 32);
+                        g.FillRectangle(Brushes.Black, Mitte + NeuPosY , PosYOben + 6, 6, 32);
+                        g.FillRectangle(Brushes.Thistle, Mitte + NeuPosY + 6, PosYOben + 6, 24, 32);
                     }
                     else
-                        g.FillRectangle(new SolidBrush(Color.Black), Mitte + NeuPosY, PosYOben + 6, 30, 32);
+                        g.FillRectangle(Brushes.Black, Mitte + NeuPosY, PosYOben + 6, 30, 32);
             }
+            g.Dispose();
         }
 
         /// //////////////////////////////////////////////////
