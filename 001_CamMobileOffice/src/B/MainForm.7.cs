@@ -365,8 +365,12 @@ namespace CamMobileOffice.B
         private void miKürzelZeigen_Click(object sender, System.EventArgs e)
         {
             miKürzelZeigen.Checked = ! miKürzelZeigen.Checked;
-            // This handler assumes the print settings row already exists; unlike the logo handler,
-            // it does not create one when the table is empty.
+            // Like the logo handler, this creates the print settings row when the table is empty.
+            if (C.DB.db.T_DruckenEinstellungen.Rows.Count == 0)
+            {
+                P.DS.T_DruckenEinstellungenRow nQ = C.DB.db.T_DruckenEinstellungen.NewT_DruckenEinstellungenRow();
+                C.DB.db.T_DruckenEinstellungen.AddT_DruckenEinstellungenRow(nQ);
+            }
             C.DB.db.T_DruckenEinstellungen[0].S_KürzelZeigen = miKürzelZeigen.Checked;
             C.DB.SaveConfig();
             BerichtNeuZeichnen = true;
