@@ -527,6 +527,7 @@ namespace CamMobileOffice.B
 					break;
 
 				case eWriteStatusCodeX.STATUS_PREPARE_ERROR:
+					EnableControls(true);
 					break;
 			}
 		}
