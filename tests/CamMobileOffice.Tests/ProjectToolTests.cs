@@ -205,9 +205,18 @@ namespace CamMobileOffice.Tests
             string ziel = Path.Combine(temp, "Teil");
             Directory.CreateDirectory(ziel);
             ProjektVerwaltung pv = Verwaltung(true);
-            WähleOrdner(pv, "bProjekt1_Click", Beispiel("P1"));
+            string p1 = Beispiel("P1");
+            // Splitting before project 1 is chosen, or into project 1's own folder, only shows a message.
             WähleOrdner(pv, "bZielProjekt_Click", ziel);
+            Bediene(() => Rufe(pv, "bZusammenführen_Click", null, EventArgs.Empty), Bestätige);
+            Assert.Empty(Dateien(ziel));
+            WähleOrdner(pv, "bProjekt1_Click", p1);
             Feld<CheckedListBox>(pv, "lbUntersuchungen1").SetItemChecked(1, true);
+            WähleOrdner(pv, "bZielProjekt_Click", p1);
+            Bediene(() => Rufe(pv, "bZusammenführen_Click", null, EventArgs.Empty), Bestätige);
+            Assert.Equal(3, Untersuchungen(Lies(p1)).Count());
+
+            WähleOrdner(pv, "bZielProjekt_Click", ziel);
             Rufe(pv, "bZusammenführen_Click", null, EventArgs.Empty);
 
             Assert.Equal(2, Untersuchungen(Lies(ziel)).Single().S_UntersuchungNr);

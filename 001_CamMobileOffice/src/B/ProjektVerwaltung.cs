@@ -69,6 +69,7 @@ namespace CamMobileOffice.B
 				lbUntersuchungen2.Visible=false;
 				cbAlle2.Visible=false;
 				cbProjektEigenschaften2.Visible=false;
+				cbProjektEigenschaften1.Enabled=false;
 			}
 		}
 
@@ -419,8 +420,11 @@ namespace CamMobileOffice.B
 			else
 			{
 				tbProjekt1.Text="";
-				// When the folder holds no Projekt.kdb, only the path box is cleared. The norm
-				// label, list and data set keep their previous contents.
+				// When the folder holds no Projekt.kdb, the path box, norm label, list and data
+				// set are all cleared.
+				lNorm1.Text="";
+				lbUntersuchungen1.Items.Clear();
+				ds1.Clear();
 				System.Windows.Forms.MessageBox.Show(Res.res.GetMeldung(Res.resenum.FEHLER.KeinProjektImOrdner));
 			}
 		}
@@ -491,6 +495,9 @@ namespace CamMobileOffice.B
 			else
 			{
 				tbProjekt2.Text="";
+				lNorm2.Text="";
+				lbUntersuchungen2.Items.Clear();
+				ds2.Clear();
 				System.Windows.Forms.MessageBox.Show(Res.res.GetMeldung(Res.resenum.FEHLER.KeinProjektImOrdner));
 			}
 		}
@@ -591,8 +598,8 @@ namespace CamMobileOffice.B
 					return;
 				}
 				// This compares the raw texts only. A different spelling of the same folder, such
-				// as a trailing backslash or other letter case, passes this check. It is skipped
-				// when splitting, where only project 1 is used.
+				// as a trailing backslash or other letter case, passes this check. When splitting,
+				// only project 1 is compared, further down.
 				if ((tbProjekt1.Text==tbZielProjekt.Text)||(tbProjekt2.Text==tbZielProjekt.Text))
 				{
 					System.Windows.Forms.MessageBox.Show(Res.res.GetMeldung(Res.resenum.INFO.QuellUndZielOrdnerDürfenNichtGleichSein));
@@ -601,9 +608,14 @@ namespace CamMobileOffice.B
 			}
 			// A target folder is required in both modes. The split mode reaches this point without
 			// the three checks above.
-			if (tbZielProjekt.Text=="") 
+			if (tbZielProjekt.Text=="" || lNorm1.Text=="") 
 			{
 				System.Windows.Forms.MessageBox.Show(Res.res.GetMeldung(Res.resenum.INFO.BitteWählenSieEinenPfad));
+				return;
+			}
+			if (trennen && tbProjekt1.Text==tbZielProjekt.Text)
+			{
+				System.Windows.Forms.MessageBox.Show(Res.res.GetMeldung(Res.resenum.INFO.QuellUndZielOrdnerDürfenNichtGleichSein));
 				return;
 			}
 			// The folder dialog is shared by all three "..." buttons, so SelectedPath holds
