@@ -817,6 +817,9 @@ namespace CamMobileOffice.C
                                          MatText += "...";
                                      }
                                      UntersuchungListe[Index].Material = MatText;
+                                     f.Dispose();
+                                     g.Dispose();
+                                     l.Dispose();
                                 }
                                 if (CamMobileOffice.P.DB.db.tUntersuchungEigenschaften[m].sSonderEigenschaftNr == 6)
                                 {
