@@ -235,6 +235,12 @@ namespace CamMobileOffice.Tests
                 Assert.Equal(1, t.Rows.Count);
                 P.DB.Init(datei);
                 Assert.Equal(20.0, P.DB.db.Tables[t.TableName].Rows[0]["S_Stationierung"]);
+
+                // Deleting the only inspection leaves none selected and opens no player on its video (no second box).
+                System.Collections.Generic.HashSet<Form> fenster = new System.Collections.Generic.HashSet<Form>();
+                ProjectToolTests.Bediene(() => C.TreeView.MenüUntersuchungLöschen_Click(null, EventArgs.Empty), d => { fenster.Add(d); d.DialogResult = DialogResult.OK; });
+                Assert.Single(fenster);
+                Assert.Equal(-1, MainForm.AktUntersuchungNr);
             }
             finally { Schließen(f, datei); }
         }

@@ -91,6 +91,8 @@ namespace CamMobileOffice.C
 					B.MainForm.AktUntersuchungNr = P.DB.db.T_UntersuchungenATVM143_1999[AktUidTemp].S_UntersuchungNr;
 				else if (P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count > 0) 
 					B.MainForm.AktUntersuchungNr = P.DB.db.T_UntersuchungenATVM143_1999[P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count-1].S_UntersuchungNr;
+				else
+					B.MainForm.AktUntersuchungNr = -1;
 
 				P.DB.Save(true);
 
@@ -100,8 +102,9 @@ namespace CamMobileOffice.C
 				ListeNeuZeichnen();
 				B.MainForm.f.pbTreeView.Refresh();
                 // The player opens the video of the inspection selected above, using the same
-                // U{number}.mpg naming.
-                V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + B.MainForm.AktUntersuchungNr + ".mpg");
+                // U{number}.mpg naming, when an inspection is still selected.
+				if (B.MainForm.AktUntersuchungNr > -1)
+                    V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + B.MainForm.AktUntersuchungNr + ".mpg");
 				V.HG.InitHaltungsGrafikVideo();
                 // In the report view, the report is only flagged for redrawing here rather than
                 // drawn at once.
@@ -158,13 +161,16 @@ namespace CamMobileOffice.C
 					B.MainForm.AktUntersuchungNr = P.DB.db.T_UntersuchungenISYBAU_2001[AktUidTemp].S_UntersuchungNr;
 				else if (P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count > 0) 
 					B.MainForm.AktUntersuchungNr = P.DB.db.T_UntersuchungenISYBAU_2001[P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count-1].S_UntersuchungNr;
+				else
+					B.MainForm.AktUntersuchungNr = -1;
 
 				P.DB.Save(true);
 
 				Init();
 				ListeNeuZeichnen();
 				B.MainForm.f.pbTreeView.Refresh();
-                V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + B.MainForm.AktUntersuchungNr + ".mpg");
+				if (B.MainForm.AktUntersuchungNr > -1)
+                    V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + B.MainForm.AktUntersuchungNr + ".mpg");
 				V.HG.InitHaltungsGrafikVideo();
                 if (B.MainForm.AktBereich == B.MainForm.Bereich.Bericht) B.MainForm.BerichtNeuZeichnen = true;
 				}
@@ -298,13 +304,16 @@ namespace CamMobileOffice.C
 					B.MainForm.AktUntersuchungNr = P.DB.db.T_UntersuchungenKKSP_2005[AktUidTemp].S_UntersuchungNr;
 				else if (P.DB.db.T_UntersuchungenKKSP_2005.Rows.Count > 0) 
 					B.MainForm.AktUntersuchungNr = P.DB.db.T_UntersuchungenKKSP_2005[P.DB.db.T_UntersuchungenKKSP_2005.Rows.Count-1].S_UntersuchungNr;
+				else
+					B.MainForm.AktUntersuchungNr = -1;
 
 				P.DB.Save(true);
 
 				Init();
 				ListeNeuZeichnen();
 				B.MainForm.f.pbTreeView.Refresh();
-                V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + B.MainForm.AktUntersuchungNr + ".mpg");
+				if (B.MainForm.AktUntersuchungNr > -1)
+                    V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + B.MainForm.AktUntersuchungNr + ".mpg");
 				V.HG.InitHaltungsGrafikVideo();
                 if (B.MainForm.AktBereich == B.MainForm.Bereich.Bericht) B.MainForm.BerichtNeuZeichnen = true;
 				}
@@ -358,13 +367,16 @@ namespace CamMobileOffice.C
 					B.MainForm.AktUntersuchungNr = P.DB.db.T_UntersuchungenKKSP_2005[AktUidTemp].S_UntersuchungNr;
 				else if (P.DB.db.T_UntersuchungenKKSP_2005.Rows.Count > 0) 
 					B.MainForm.AktUntersuchungNr = P.DB.db.T_UntersuchungenKKSP_2005[P.DB.db.T_UntersuchungenKKSP_2005.Rows.Count-1].S_UntersuchungNr;
+				else
+					B.MainForm.AktUntersuchungNr = -1;
 
 				P.DB.Save(true);
 
 				Init();
 				ListeNeuZeichnen();
 				B.MainForm.f.pbTreeView.Refresh();
-                V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + B.MainForm.AktUntersuchungNr + ".mpg");
+				if (B.MainForm.AktUntersuchungNr > -1)
+                    V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + B.MainForm.AktUntersuchungNr + ".mpg");
 				V.HG.InitHaltungsGrafikVideo();
                 if (B.MainForm.AktBereich == B.MainForm.Bereich.Bericht) B.MainForm.BerichtNeuZeichnen = true;
 				}
