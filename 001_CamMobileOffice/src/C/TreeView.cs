@@ -256,8 +256,8 @@ namespace CamMobileOffice.C
                                 string mattext = P.DB.db.tUntersuchungEigenschaften[jj].sWertText; 
 
                                 // The label exists only to get a Graphics object to measure text
-                                // with; neither the label, the Graphics nor the font is disposed
-                                // here.
+                                // with; the label, the Graphics and the font are disposed once
+                                // the text has been measured.
                                 Label l = new Label();
                                 Graphics g = l.CreateGraphics();
                                 Font f = new Font("Arial", 10, FontStyle.Regular);
@@ -276,6 +276,9 @@ namespace CamMobileOffice.C
                                     size = g.MeasureString(mattext, f);
                                 }
                                 if (CutText) mattext += "...";
+                                f.Dispose();
+                                g.Dispose();
+                                l.Dispose();
                                 UntersuchungListe[ii].Material = mattext;
                             }
                             if (P.DB.db.tUntersuchungEigenschaften[jj].sSonderEigenschaftNr == 6)
