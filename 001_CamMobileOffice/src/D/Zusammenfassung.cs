@@ -1010,7 +1010,8 @@ namespace CamMobileOffice.D
 					// Beginn oben
                     e.Graphics.DrawString(TextKürzen(DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungBis, 40, PrintFont2.Name,PrintFont2.Size,ref e), PrintFont2, wr, rX + pos4, Y);
 					// Profilhöhe
-					e.Graphics.DrawString(DB.db.T_UntersuchungenATVM143_1999[i].S_Profilhöhe.ToString(), PrintFont2, wr, rX + pos5, Y);
+					if (!DB.db.T_UntersuchungenATVM143_1999[i].IsS_ProfilhöheNull())
+						e.Graphics.DrawString(DB.db.T_UntersuchungenATVM143_1999[i].S_Profilhöhe.ToString(), PrintFont2, wr, rX + pos5, Y);
 					// Länge
 					if (!DB.db.T_UntersuchungenATVM143_1999[i].IsS_UntersuchteLängeNull())
 					{
@@ -1123,7 +1124,8 @@ namespace CamMobileOffice.D
 					// Beginn oben
                     e.Graphics.DrawString(TextKürzen(DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis, 40, PrintFont2.Name,PrintFont2.Size,ref e), PrintFont2, wr, rX + pos4, Y);
 					// Profilhöhe
-					e.Graphics.DrawString(DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe.ToString(), PrintFont2, wr, rX + pos5, Y);
+					if (!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_ProfilhöheNull())
+						e.Graphics.DrawString(DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe.ToString(), PrintFont2, wr, rX + pos5, Y);
 					// Länge
 					if (!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_UntersuchteLängeNull())
 					{
@@ -1543,7 +1545,8 @@ namespace CamMobileOffice.D
 					// Beginn oben
 					e.Graphics.DrawString(TextKürzen(DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungBis,36,PrintFont2.Name,PrintFont2.Size,ref e),PrintFont2,wr, rX+pos4,Y);
 					// Profilhöhe
-					e.Graphics.DrawString(DB.db.T_UntersuchungenATVM143_1999[i].S_Profilhöhe.ToString(),PrintFont2,wr,rX+pos5,Y);
+					if (!DB.db.T_UntersuchungenATVM143_1999[i].IsS_ProfilhöheNull())
+						e.Graphics.DrawString(DB.db.T_UntersuchungenATVM143_1999[i].S_Profilhöhe.ToString(),PrintFont2,wr,rX+pos5,Y);
 					// Länge
 					if (!DB.db.T_UntersuchungenATVM143_1999[i].IsS_UntersuchteLängeNull())
 					{
@@ -1639,7 +1642,8 @@ namespace CamMobileOffice.D
 					// Beginn oben
 					e.Graphics.DrawString(TextKürzen(DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis,36,PrintFont2.Name,PrintFont2.Size,ref e),PrintFont2,wr, rX+pos4,Y);
 					// Profilhöhe
-					e.Graphics.DrawString(DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe.ToString(),PrintFont2,wr,rX+pos5,Y);
+					if (!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_ProfilhöheNull())
+						e.Graphics.DrawString(DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe.ToString(),PrintFont2,wr,rX+pos5,Y);
 					// Länge
 					if (!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_UntersuchteLängeNull())
 					{
