@@ -225,6 +225,7 @@ namespace CamMobileOffice.E
 				catch(Exception fehler)
 				{
 					System.Windows.Forms.MessageBox.Show(fehler.Message);
+					return;
 				}
 			}
 

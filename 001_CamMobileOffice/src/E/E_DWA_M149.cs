@@ -293,6 +293,7 @@ namespace CamMobileOffice.E
 				catch (System.Exception ex) 
 				{
 					MessageBox.Show((ex.InnerException ?? ex).ToString());
+					return;
 				}
 			}
 			// Exactly one branch runs because the five radio buttons share one group box and

@@ -191,6 +191,7 @@ namespace CamMobileOffice.E
 				catch (Exception ex)
 				{
 					MessageBox.Show(ex.InnerException != null ? ex.InnerException.ToString() : ex.ToString());
+					return;
 				}
 			}
 

@@ -300,6 +300,7 @@ namespace CamMobileOffice.E
 				catch(Exception g)
 				{
 					MessageBox.Show(g.InnerException != null ? g.InnerException.ToString() : g.Message);
+					return;
 				}							
 			}
 			// The chosen naming mode drives both the data export and the photo and video file
