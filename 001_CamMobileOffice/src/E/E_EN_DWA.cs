@@ -187,6 +187,10 @@ namespace CamMobileOffice.E
                                         HI.AppendChild(Attribut);
                                         Attribut.AppendChild(text); ;
                                     }
+                                    if (_bezeichnungCode == "HI115" && (wertCode != "" || wertText != ""))
+                                    {
+                                        DVDWritten = true;
+                                    }
                                 }
                             }
                         }
@@ -351,8 +355,8 @@ namespace CamMobileOffice.E
                     }
                 }
             }
-            // A save failure is only written to the console. The user gets no message and the
-            // method returns normally.
+            // A save failure is written to the console and shown to the user, and the method
+            // returns normally.
             try
             {
                 xmlDoc.Save(Zielpfad);
@@ -361,7 +365,7 @@ namespace CamMobileOffice.E
             catch (Exception ex)
             {
                 System.Console.WriteLine(ex.Message);
-
+                MessageBox.Show((ex.InnerException ?? ex).ToString());
             }
         }
 
@@ -2239,7 +2243,7 @@ namespace CamMobileOffice.E
             }
             catch (Exception ex)
             {
-                // Unlike the other export, a save failure here is shown to the user, preferring
+                // As in the other export, a save failure here is shown to the user, preferring
                 // the inner exception when there is one.
                 MessageBox.Show((ex.InnerException ?? ex).ToString());
             }
