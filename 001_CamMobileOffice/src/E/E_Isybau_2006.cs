@@ -436,7 +436,7 @@ namespace CamMobileOffice.E
                                 text = doc.CreateTextNode(auftragskennung);
                                 elem.AppendChild(text);
                             }
-                            else if (eigenschaftsName == "Inspektionsdatum")
+                            else if (eigenschaftsName == "Inspektionsdatum" && DB.db.tUntersuchungEigenschaften[g].sWertText != "")
                             {
                                 elem = doc.CreateElement("", eigenschaftsName, "http://www.ofd-hannover.la/Identifikation");
                                 optInsp.AppendChild(elem);
@@ -1084,8 +1084,7 @@ namespace CamMobileOffice.E
 
         /// <summary>
         /// Same conversion as for inspection properties, for project properties; the catalogue is
-        /// matched on sPosNr. Unlike that version, Bool does not accept "True" and Decimal keeps
-        /// the culture's decimal separator.
+        /// matched on sPosNr. Unlike that version, Bool does not accept "True".
         /// </summary>
         private static string BegrenzeLänge(P.DS.tProjektEigenschaftenRow aPRow)
         {
@@ -1139,9 +1138,8 @@ namespace CamMobileOffice.E
                     {
                         decimal tmpVal = Convert.ToDecimal(wertVal);
                         tmpVal = Math.Round(tmpVal, 2);
-                        // The decimal separator is not replaced here, so on a culture using commas
-                        // the value is written with a comma.
-                        return tmpVal.ToString();
+                        // A decimal comma is replaced by a point, as in the inspection version.
+                        return tmpVal.ToString().Replace(",",".");
                     }
                 case "Int":
                     {
