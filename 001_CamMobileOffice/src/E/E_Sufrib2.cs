@@ -188,11 +188,11 @@ namespace CamMobileOffice.E
 							{
 								DateTime dtValue = new DateTime();
 								dtValue = DateTime.Parse(DB.db.tUntersuchungEigenschaften[index_2].sWertText);
-								// The short time pattern of the current culture sets this text,
-								// and it is not passed through TextSufrib2. Only a five-character
-								// result such as "14:05" fills the field width exactly. A parse
-								// failure leaves the five blanks set above.
-								sABG = String.Format("{0:t}", dtValue);
+								// The text is written as 24-hour HH:mm, and it is not passed
+								// through TextSufrib2. This five-character result such as "14:05"
+								// fills the field width exactly. A parse failure leaves the five
+								// blanks set above.
+								sABG = String.Format("{0:HH}:{0:mm}", dtValue);
 							}
 							catch {}
 						}
