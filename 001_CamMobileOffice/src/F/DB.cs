@@ -407,7 +407,7 @@ namespace CamMobileOffice.F
                     {
                         for (int r = 0; r < P.DB.db.T_FeststellungenEN13508_2003.Rows.Count; r++)
                         {
-                            if ((!P.DB.db.T_FeststellungenEN13508_2003[r].IsS_FotoZeigenNull()) && (P.DB.db.T_FeststellungenEN13508_2003[r].S_FotoNummer > I))
+                            if ((!P.DB.db.T_FeststellungenEN13508_2003[r].IsS_FotoNummerNull()) && (P.DB.db.T_FeststellungenEN13508_2003[r].S_FotoNummer > I))
                                 I = P.DB.db.T_FeststellungenEN13508_2003[r].S_FotoNummer;
                         }
                         return(I);

@@ -1577,6 +1577,7 @@ namespace CamMobileOffice.P {
             public bool S_FotoZeigen { get { return ((bool)(DS.Value(this, this.tableT_FeststellungenEN13508_2003.S_FotoZeigenColumn))); } set { this[this.tableT_FeststellungenEN13508_2003.S_FotoZeigenColumn] = value; } }
             public int S_FotoNummer { get { return ((int)(DS.Value(this, this.tableT_FeststellungenEN13508_2003.S_FotoNummerColumn))); } set { this[this.tableT_FeststellungenEN13508_2003.S_FotoNummerColumn] = value; } }
             public bool IsS_FotoZeigenNull() { return this.IsNull(this.tableT_FeststellungenEN13508_2003.S_FotoZeigenColumn); }
+            public bool IsS_FotoNummerNull() { return this.IsNull(this.tableT_FeststellungenEN13508_2003.S_FotoNummerColumn); }
             public void SetS_FotoZeigenNull() { this[this.tableT_FeststellungenEN13508_2003.S_FotoZeigenColumn] = global::System.Convert.DBNull; }
         }
 
