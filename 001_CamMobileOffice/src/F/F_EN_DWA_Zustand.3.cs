@@ -20,7 +20,7 @@ namespace CamMobileOffice.F
 		}
 		private void ATVTextwahl_Load(object sender, System.EventArgs e)
 		{
-			tbAktStationierung.Text = ((int)(CamMobileOffice.B.MainForm.AktPosInMeter)).ToString("#0.0");
+			tbAktStationierung.Text = CamMobileOffice.B.MainForm.AktPosInMeter.ToString("#0.0");
 
 			W = pictureBoxPannelLinks.Width;
 			H = pictureBoxPannelLinks.Height;
