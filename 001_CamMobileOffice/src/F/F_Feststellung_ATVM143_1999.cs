@@ -912,8 +912,8 @@ namespace CamMobileOffice.F
             else
             {
                 bSpeichern.Visible = false;
-                buttonFotoOK.Visible=true;
-                buttonOK.Visible=true;
+                buttonFotoOK.Visible=false;
+                buttonOK.Visible=false;
 
                 EndZeit=0;
                 StartZeit=0;
@@ -1068,6 +1068,7 @@ namespace CamMobileOffice.F
             g.FillRectangle(new SolidBrush(Color.LightGray), xPosAblage + xVersatz, yPosAblage,
                 xVersatz * 2, WahlHöhe);
 
+            if (listBoxZS2.SelectedIndex < 0) return;
             String S=listBoxZS2.Items[listBoxZS2.SelectedIndex].ToString();
             String S1 = listBoxZS1.Items[listBoxZS1.SelectedIndex].ToString().Substring(0, 1);
             String S2 = listBoxZS2.Items[listBoxZS2.SelectedIndex].ToString().Substring(0, 1);
@@ -1139,6 +1140,7 @@ namespace CamMobileOffice.F
             g.FillRectangle(new SolidBrush(Color.LightGray), xPosAblage + xVersatz * 2,
                 yPosAblage , xVersatz, WahlHöhe);
 
+            if (listBoxZS3.SelectedIndex < 0) return;
             String S=listBoxZS3.Items[listBoxZS3.SelectedIndex].ToString();
             String S1 = listBoxZS1.Items[listBoxZS1.SelectedIndex].ToString().Substring(0, 1);
             String S2 = listBoxZS2.Items[listBoxZS2.SelectedIndex].ToString().Substring(0, 1);
@@ -1359,6 +1361,7 @@ namespace CamMobileOffice.F
                                         if (AnzAnfang == AnzEnde)
                                         {
                                             Flag = 1;
+                                            break;
                                         }
                                         else Flag = 0;
                                     }
@@ -2300,6 +2303,8 @@ namespace CamMobileOffice.F
         {
             panelZustand.Visible = false;
             panelSteuerkürzel.Visible = true;
+            buttonOK.Visible = AltUntersuchungNr < 0;
+            buttonFotoOK.Visible = AltUntersuchungNr < 0;
             listBoxGruppe.SelectedIndex = listBoxGruppePanelZustand.SelectedIndex;
         }
 
@@ -2460,6 +2465,7 @@ namespace CamMobileOffice.F
             else
             {
                 String Aktstr;
+                if (listBoxSteuerkürzel.SelectedIndex < 0) return;
                 Aktstr = listBoxSteuerkürzel.Items[listBoxSteuerkürzel.SelectedIndex].ToString().Substring(0, 4).Trim(); ;
 
                 textBoxTextZusatz.BackColor = Color.White;
