@@ -939,8 +939,8 @@ namespace CamMobileOffice.F
             else
             {
                 bSpeichern.Visible = false;
-                buttonFotoOK.Visible = true;
-                buttonOK.Visible = true;
+                buttonFotoOK.Visible = false;
+                buttonOK.Visible = false;
                 // The static clock fields survive from an earlier form, so a new finding must
                 // start with no position.
                 EndZeit=0;
@@ -1403,14 +1403,16 @@ namespace CamMobileOffice.F
                                 {
                                     SearchErg = Convert.ToInt32(P.DB.db.T_FeststellungenISYBAU_2001[i2].S_SteuerZustandsKürzel.ToString().Substring(6, 1));
                                     //Nun prüfen ob bereits dieses Ende vorhanden ist
+                                    WertAVorhanden = 0;
                                     for (int i21 = 0; i21 < P.DB.db.T_FeststellungenISYBAU_2001.Count; i21++)
                                     {
-                                        if (P.DB.db.T_FeststellungenISYBAU_2001[i21].S_SteuerZustandsKürzel.Length >= 7 && P.DB.db.T_FeststellungenISYBAU_2001[i21].S_SteuerZustandsKürzel.ToString().Substring(5, 1) == "E" && P.DB.db.T_FeststellungenISYBAU_2001[i21].S_SteuerZustandsKürzel.ToString().Substring(6, 1) != " ")
+                                        if (P.DB.db.T_FeststellungenISYBAU_2001[i21].S_UntersuchungNr == MainForm.AktUntersuchungNr && P.DB.db.T_FeststellungenISYBAU_2001[i21].S_SteuerZustandsKürzel.Length >= 7 && P.DB.db.T_FeststellungenISYBAU_2001[i21].S_SteuerZustandsKürzel.ToString().Substring(5, 1) == "E" && P.DB.db.T_FeststellungenISYBAU_2001[i21].S_SteuerZustandsKürzel.ToString().Substring(6, 1) != " ")
                                         {
                                             SearchErg1 = Convert.ToInt32(P.DB.db.T_FeststellungenISYBAU_2001[i21].S_SteuerZustandsKürzel.ToString().Substring(6, 1));
                                             if (SearchErg == SearchErg1)
                                             {
                                                 WertAVorhanden = 1;
+                                                break;
                                             }
                                             else
                                             {
@@ -2281,7 +2283,7 @@ namespace CamMobileOffice.F
                 P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_SteuerZustandsKürzel = SteuerkürzelStr;
                 P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_Langtext = Langtext;
 
-                if (labelNumZusatz.Visible == true) { P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_NumZusatz2 = Convert.ToDouble(textBoxNumZusatz.Text); }
+                if (labelNumZusatz.Visible == true) { P.DB.db.T_FeststellungenISYBAU_2001[MainForm.AktFid].S_NumZusatz1 = Convert.ToDouble(textBoxNumZusatz.Text); }
             }
 
 
@@ -2493,6 +2495,8 @@ namespace CamMobileOffice.F
         {
             panelZustand.Visible = false;
             panelSteuerkürzel.Visible = true;
+            buttonOK.Visible = AltUntersuchungNr < 0;
+            buttonFotoOK.Visible = AltUntersuchungNr < 0;
             // Both group lists hold the same entries in the same order, so the index can be passed
             // across. This opens the control-code panel at the chosen group.
             listBoxGruppe.SelectedIndex = listBoxGruppePanelZustand.SelectedIndex;
