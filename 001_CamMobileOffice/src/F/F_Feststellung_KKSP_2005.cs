@@ -915,6 +915,8 @@ namespace CamMobileOffice.F
 				bSpeichern.Visible = false;
 				buttonFotoOK.Visible = true;
 				buttonOK.Visible = true;
+				buttonFotoOK.Enabled = false;
+				buttonOK.Enabled = false;
 				F_Feststellung_KKSP_2005.EndZeit = 0;
 				F_Feststellung_KKSP_2005.StartZeit = 0;
 			}
@@ -1712,8 +1714,8 @@ namespace CamMobileOffice.F
 				else if(KürzelNachfolgend[j] == CamMobileOffice.Res.res.GetMeldung(CamMobileOffice.Res.resenum.SONSTIGEEINTRÄGE.BuchstabeStreckenschadenEnde))			//e
 				{
 					// An end entry is added for each start row of this inspection where Ignore
-					// ends at 0. The inner loop leaves Ignore as set by the last E row with a
-					// digit: 1 when its number equals the start row's number, otherwise 0.
+					// ends at 0. The inner loop stops with Ignore 1 at the first E row whose
+					// digit equals the start row's number; an E row with another digit sets 0.
 					int SchadensNrA=0, SchadensNrE=0,Ignore=0;
 					for(int Zeile=0;Zeile<CamMobileOffice.P.DB.db.T_FeststellungenKKSP_2005.Count;Zeile++)
 					{
@@ -1740,6 +1742,7 @@ namespace CamMobileOffice.F
 															if(SchadensNrA == SchadensNrE)
 															{
 																Ignore = 1;
+																break;
 															}
 															else
 																Ignore = 0;
@@ -1750,7 +1753,7 @@ namespace CamMobileOffice.F
 										}
 									}
 									if(Ignore == 0)
-										comboBoxZustandskürzelS6.Items.Add(CamMobileOffice.Res.res.GetMeldung(CamMobileOffice.Res.resenum.LABELTEXT.EIstEnde) );	
+										comboBoxZustandskürzelS6.Items.Add(CamMobileOffice.Res.res.GetMeldung(CamMobileOffice.Res.resenum.LABELTEXT.EIstEnde) + " " + Convert.ToString(SchadensNrA) );	
 
 								}
 							}
@@ -1858,6 +1861,8 @@ namespace CamMobileOffice.F
 				bSpeichern.Visible = false;
 				buttonFotoOK.Visible = true;
 				buttonOK.Visible = true;
+				buttonFotoOK.Enabled = true;
+				buttonOK.Enabled = true;
 			}
 
 			this.LangtextErzeugen();			
