@@ -179,10 +179,10 @@ namespace CamMobileOffice.P
             db.AcceptChanges();
 			try 
 			{
-				// FileInfo.Attributes throws for a missing file, so a file that does not exist yet
-				// is never written here and only the general error message appears.
+				// The read-only attribute is only checked for an existing file; a file that does
+				// not exist yet is written directly.
 				FileInfo fi = new FileInfo( DateiName );
-				if((fi.Attributes & FileAttributes.ReadOnly) > 0)
+				if(fi.Exists && (fi.Attributes & FileAttributes.ReadOnly) > 0)
 				{
                     MessageBox.Show(res.GetMeldung(resenum.FEHLER.DieDateiIstSchreibGeschützt));
 				}
