@@ -76,7 +76,7 @@ namespace CamMobileOffice.V
             MitteY = MainForm.f.pictureBoxHG.Height * 0.75f;
             // Pixels per metre over the 92 % drawing width. For example, a 500-px box gives 460
             // px, and stations 2.0 to 12.0 m give 46 px/m.
-            ScaleX = ZeichenflächeX / (float)(StationierungLänge);
+            ScaleX = StationierungLänge != 0 ? ZeichenflächeX / (float)(StationierungLänge) : ZeichenflächeX;
             float X=0;
             for (int i = 0; i < FeststellungGrafik.Count; i++)
 			{
