@@ -333,7 +333,8 @@ namespace CamMobileOffice.B
         private void bCopy_Click(object sender, System.EventArgs e)
         {
             // Puts the current live frame on the clipboard.
-            System.Windows.Forms.Clipboard.SetDataObject(Player.BildVonLiveErstellen());
+            Bitmap bild = Player.BildVonLiveErstellen();
+            if (bild != null) System.Windows.Forms.Clipboard.SetDataObject(bild);
         }
         private void pbZeitleiste_Click(object sender, System.EventArgs e)
         {

@@ -101,8 +101,11 @@ namespace CamMobileOffice.V
             if (hr != 0)
                 MessageBox.Show("Fehler pPlayGraph.Connect pOutFileSource->pInSplitter");
             hr = DsUtils.GetPin((IBaseFilter)pMPEG2Splitter, PinDirection.Output, 0, out pOutSplitter);
-            if (hr != 0)
+            if (hr != 0 || pOutSplitter == null)
+            {
                 MessageBox.Show("Fehler DShowNET.PinDirection.Output,0 pOutSplitter");
+                return -1;
+            }
             String PinOutSplitterName;
             pOutSplitter.QueryId(out PinOutSplitterName);
             // Output pin 0 of the splitter may be the audio stream. If its id does not start with
@@ -243,8 +246,11 @@ namespace CamMobileOffice.V
             if (hr != 0)
                 MessageBox.Show("Fehler pPlayGraph.Connect pOutFileSource->pInSplitter");
             hr = DsUtils.GetPin((IBaseFilter)pMPEG2Splitter, PinDirection.Output, 0, out pOutSplitter);
-            if (hr != 0)
+            if (hr != 0 || pOutSplitter == null)
+            {
                 MessageBox.Show("Fehler DShowNET.PinDirection.Output,0 pOutSplitter");
+                return -1;
+            }
             String PinOutSplitterName;
             pOutSplitter.QueryId(out PinOutSplitterName);
             if (!PinOutSplitterName.StartsWith("Video"))
@@ -613,6 +619,11 @@ namespace CamMobileOffice.V
             // The first call passes a null buffer and only reports the needed size in bufferSize.
             // The second call, after allocation, copies the current frame.
             hr = pBasicVideo2.GetCurrentImage(ref bufferSize, buffer);
+            if (hr != 0 || bufferSize <= 0)
+            {
+                File.Delete(filename);
+                return;
+            }
             buffer = Marshal.AllocCoTaskMem(bufferSize);
             hr = pBasicVideo2.GetCurrentImage(ref bufferSize, buffer);
             // GetCurrentImage returns a packed DIB: a BITMAPINFOHEADER followed by the pixels,
@@ -712,6 +723,7 @@ namespace CamMobileOffice.V
             Graphics g = Graphics.FromImage(Foto2);
             g.DrawImageUnscaled(Foto1, -12, -9);
             Foto1.Dispose();
+            File.Delete(filename);
 
             // The cropped frame is scaled to 640 x 480, which keeps a 4:3 shape.
             Bitmap scaledFoto = Foto.ScaleBitmap(Foto2, 640, 480, InterpolationMode.HighQualityBicubic, PixelOffsetMode.HighQuality, SmoothingMode.HighQuality);
@@ -734,6 +746,11 @@ namespace CamMobileOffice.V
             int bufferSize = 0;
             buffer = IntPtr.Zero;
             hr = pBasicVideo2.GetCurrentImage(ref bufferSize, buffer);
+            if (hr != 0 || bufferSize <= 0)
+            {
+                File.Delete(filename);
+                return null;
+            }
             buffer = Marshal.AllocCoTaskMem(bufferSize);
             hr = pBasicVideo2.GetCurrentImage(ref bufferSize, buffer);
             byte[] buf = new byte[bufferSize + 14];
@@ -823,6 +840,7 @@ namespace CamMobileOffice.V
             Graphics g = Graphics.FromImage(Foto2);
             g.DrawImageUnscaled(Foto1, -12, -9);
             Foto1.Dispose();
+            File.Delete(filename);
 
             Bitmap scaledFoto = Foto.ScaleBitmap(Foto2, 640, 480, InterpolationMode.HighQualityBicubic, PixelOffsetMode.HighQuality, SmoothingMode.HighQuality);
             return scaledFoto;
