@@ -739,9 +739,9 @@ namespace CamMobileOffice.V
             // Copy image data							
             for (i = 0; i < size; i++)
             {
-                // The returned data is read starting at offset 14 and copied to the start of the
-                // array. The first 54 bytes are then overwritten by the fixed header below.
-                picbuff[i] = Marshal.ReadByte(isPicBuffer, i + 14);
+                // The returned data is copied into the array starting at offset 14, leaving room
+                // for the file header. The first 54 bytes are then overwritten by the fixed header below.
+                picbuff[i + 14] = Marshal.ReadByte(isPicBuffer, i);
             }
             Marshal.FreeCoTaskMem(isPicBuffer);
             //Erstellt die Bitmap Kopfdaten und schreibt sie in die Datei
@@ -845,7 +845,7 @@ namespace CamMobileOffice.V
             // Copy image data							
             for (i = 0; i < size; i++)
             {
-                picbuff[i] = Marshal.ReadByte(isPicBuffer, i + 14);
+                picbuff[i + 14] = Marshal.ReadByte(isPicBuffer, i);
             }
             Marshal.FreeCoTaskMem(isPicBuffer);
             //Erstellt die Bitmap Kopfdaten und schreibt sie in die Datei
