@@ -96,7 +96,7 @@ namespace V
 			StationierungLänge = MaxStationierung - MinStationierung;
 
 			//X-Position am Zeichnungsfeld:
-			ScaleX = ZeichenflächeX / (float)StationierungLänge;
+			ScaleX = (StationierungLänge == 0) ? ZeichenflächeX : ZeichenflächeX / (float)StationierungLänge;
 
             for (i=0; i < FeststellungGrafik.Count; i++)
 			{
