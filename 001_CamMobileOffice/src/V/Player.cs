@@ -332,6 +332,7 @@ namespace CamMobileOffice.V
             pMediaPosition.put_Rate(AktRate);
 			//start the graph by running
 			hr = pMediaControl.Run();
+			AktStatus = Status.Play;
 
 			return 0;
 		}

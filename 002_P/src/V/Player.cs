@@ -254,6 +254,7 @@ namespace V
 			// Opening a file starts playback straight away. Return values: 0 means the graph is
 			// running, -1 means the file is missing or there was a fatal build error.
 			pMediaControl.Run();
+			AktStatus = Status.Play;
 
 			return 0;
 		}
