@@ -91,7 +91,7 @@ namespace CamMobileOffice.V
 				m_objVideoWindow = m_objFilterGraph as IVideoWindow;
 				m_objVideoWindow.Owner = (int) MainForm.f.pMainVideo.Handle;
 				m_objVideoWindow.WindowStyle = WS_CHILD | WS_CLIPCHILDREN;
-				Player.MonitorResize();
+				PlayerAlt.MonitorResize();
 			}
 			catch {
 				MessageBox.Show(res.GetMeldung(resenum.FEHLER.FehlerVideoOpenPlayer));
@@ -154,8 +154,14 @@ namespace CamMobileOffice.V
 		/// <returns>Länge des Videos in Sekunden</returns>
 		static public double GetMaxVideoPosSec()
 		{
-			// Requires an open player, because there is no null check.
-			return m_objMediaPosition.Duration;
+			if (null != m_objMediaPosition)
+			{
+				return m_objMediaPosition.Duration;
+			}
+			else
+			{
+				return(0);
+			}
 		}
 
 		/// <summary>

@@ -62,7 +62,7 @@ namespace V
 				// MonitorResize then fits it in.
 				m_objVideoWindow.Owner = panelMonitor.Handle.ToInt32();
 				m_objVideoWindow.WindowStyle = WS_CHILD | WS_CLIPCHILDREN;
-				Player.MonitorResize(ref panelMonitor);
+				PlayerAlt.MonitorResize(ref panelMonitor);
 			}
 			catch (Exception)
 			{
@@ -88,7 +88,14 @@ namespace V
 
 		public static double GetMaxVideoPosSec()
 		{
-			return (m_objMediaPosition.Duration);
+			if (null != m_objMediaPosition)
+			{
+				return (m_objMediaPosition.Duration);
+			}
+			else
+			{
+				return(0);
+			}
 		}
 
 		/// <summary>
