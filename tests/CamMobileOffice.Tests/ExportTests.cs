@@ -182,10 +182,12 @@ namespace CamMobileOffice.Tests
         [Fact]
         public void M149ExportSchreibtProjektUndUntersuchungswerte()
         {
-            ENProjekt("DWA-M 149-2", 2, "HG005", "Musterstadt");
+            ENProjekt("DWA-M 149-2", 2, "HG005", "Musterstadt", "HI115", "DVD 7");
             Exportiere(new E_DWA_M149(), null);
             string xml = Lies("DWA_M149-2.xml");
             Assert.Contains("<HG005>Musterstadt</HG005>", xml);
+            // The disc name comes from the property alone, once in each inspection.
+            Assert.Equal(2, xml.Split(new[] { "<HI115" }, StringSplitOptions.None).Length - 1);
             Assert.Contains("<HG001>H002</HG001>", xml);
             Assert.Contains("Riss 2", xml);
             Assert.True(File.Exists(Path.Combine(ziel, "U2.mpg")));
