@@ -80,7 +80,7 @@ namespace CamMobileOffice.U
                ListeLabel[i].BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
                ListeLabel[i].Font = new System.Drawing.Font("Microsoft Sans Serif", 10, FontStyle.Bold);
                ListeLabel[i].TextAlign = ContentAlignment.MiddleCenter;
-               ListeLabel[i].Text = (string)(P.DB.db.T_UntersuchungenKKSP_2005[MainForm.AktUid][LabelFeld].ToString());
+               ListeLabel[i].Text = P.DB.db.T_UntersuchungenKKSP_2005[MainForm.AktUid][LabelFeld].ToString();
                tpUKKSP.Controls.Add(this.ListeLabel[i]);
 
                #endregion
