@@ -1155,7 +1155,7 @@ namespace CamMobileOffice.C
 			// list.
 			for (int i = 0; i < DB.db.T_TastaturSpeicher.Count; i++)
 
-				if (DB.db.T_TastaturSpeicher[i].RowState != System.Data.DataRowState.Deleted && DB.db.T_TastaturSpeicher[i].S_Titel == labelTitel.Text && DB.db.T_TastaturSpeicher[i].S_Text != "")
+				if (DB.db.T_TastaturSpeicher[i].S_Titel == labelTitel.Text && DB.db.T_TastaturSpeicher[i].S_Text != "")
 				{
 					festwortspeicherList[anzWortListe] = DB.db.T_TastaturSpeicher[i].S_Text;
 					anzWortListe++;				
@@ -2116,7 +2116,7 @@ namespace CamMobileOffice.C
 			{
 				// Exact, case-sensitive match on both text and title. "Abc" and "abc" become
 				// separate entries.
-				if (DB.db.T_TastaturSpeicher[i].RowState != System.Data.DataRowState.Deleted && DB.db.T_TastaturSpeicher[i].S_Text==AktText && DB.db.T_TastaturSpeicher[i].S_Titel==labelTitel.Text)
+				if (DB.db.T_TastaturSpeicher[i].S_Text==AktText && DB.db.T_TastaturSpeicher[i].S_Titel==labelTitel.Text)
 				{
 					anzTaste=1;
 					DB.db.T_TastaturSpeicher[i].S_AnzahlGewählt=DB.db.T_TastaturSpeicher[i].S_AnzahlGewählt+1;
@@ -2196,10 +2196,11 @@ namespace CamMobileOffice.C
 
 			for (int i=0;i<DB.db.T_TastaturSpeicher.Count;i++)
 			{
-				if (DB.db.T_TastaturSpeicher[i].RowState != System.Data.DataRowState.Deleted && DB.db.T_TastaturSpeicher[i].S_Titel==labelTitel.Text)
+				if (DB.db.T_TastaturSpeicher[i].S_Titel==labelTitel.Text)
 					DB.db.T_TastaturSpeicher[i].Delete();
 					
 			}
+			DB.db.T_TastaturSpeicher.AcceptChanges();
 				DB.SaveConfig();
 
 		}
@@ -2214,10 +2215,12 @@ namespace CamMobileOffice.C
 
 			for (int i=0;i<DB.db.T_TastaturSpeicher.Count;i++)
 			{
-				if (DB.db.T_TastaturSpeicher[i].RowState != System.Data.DataRowState.Deleted && DB.db.T_TastaturSpeicher[i].S_Titel==labelTitel.Text && DB.db.T_TastaturSpeicher[i].S_Text == löschwort)
+				if (DB.db.T_TastaturSpeicher[i].S_Titel==labelTitel.Text && DB.db.T_TastaturSpeicher[i].S_Text == löschwort)
 				{	DB.db.T_TastaturSpeicher[i].Delete();break;}
 					
 			}
+			// Accepting the deletion takes the row out of the table, so no loop meets a deleted row.
+			DB.db.T_TastaturSpeicher.AcceptChanges();
 
 			textBoxOutListe.Items.Clear();
 
@@ -2226,7 +2229,7 @@ namespace CamMobileOffice.C
 			 
 				// The rebuild ignores the current filter. Clearing the field below refills through
 				// TextChanged when the field was not already empty.
-				if(DB.db.T_TastaturSpeicher[i].RowState != System.Data.DataRowState.Deleted && DB.db.T_TastaturSpeicher[i].S_Titel==labelTitel.Text && DB.db.T_TastaturSpeicher[i].S_Text != "")
+				if(DB.db.T_TastaturSpeicher[i].S_Titel==labelTitel.Text && DB.db.T_TastaturSpeicher[i].S_Text != "")
 					{textBoxOutListe.Items.Add(DB.db.T_TastaturSpeicher[i].S_Text);}	
 			}
 
