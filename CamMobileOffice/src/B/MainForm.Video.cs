@@ -33,9 +33,9 @@ namespace CamMobileOffice.B {
                         // Every exchange format first tries U<inspection number>.mpg in the
                         // project folder. The tables are only searched for a disc label when this
                         // file is missing.
-                        if (File.Exists(DB.AktProjektPfad + "\\U" + aktUntersuchungNr.ToString() + ".mpg"))
+                        if (File.Exists(filmPfad))
                         {
-                            V.Player.OpenPlayer(DB.AktProjektPfad + "\\U" + aktUntersuchungNr.ToString() + ".mpg");
+                            V.Player.OpenPlayer(filmPfad);
                             V.HG.InitHaltungsGrafikVideo(); // ist notwendig wenn Bildausschnitt gemacht wurde (siehe V.HG.AktKameraPos())
                             tVideoPlay.Enabled = true;
                             ChangeStatus(Status.Play);
