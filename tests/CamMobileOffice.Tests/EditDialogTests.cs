@@ -245,6 +245,36 @@ namespace CamMobileOffice.Tests
             finally { Schließen(f, datei); }
         }
 
+        [Fact]
+        public void KKSPSchadensklasseVorDenStufenUndSteuerkürzelMitZahl()
+        {
+            string datei;
+            MainForm f = NeuesProjekt("KKSP-2005", out datei);
+            string beispiel = BeispielKopie();
+            try
+            {
+                // Foto + OK takes a still, so the inspection comes from a video, which plays.
+                ((OpenFileDialog)Programm.Feld("openFileDialog1").GetValue(f)).FileName = Path.Combine(Path.GetDirectoryName(beispiel), "U1.mpg");
+                Modal(() => Programm.Rufe(f, "mINeueUntersuchung_Click", null, EventArgs.Empty), d => Knopf(d, "Open").PerformClick());
+                V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + MainForm.AktUntersuchungNr + ".mpg");
+
+                // A damage class picked before the four step lists builds no text yet; a control
+                // code with a number (QVN in group 4) is stored with its text and that number.
+                Modal(() => Programm.Rufe(f, "bNeuFeststellung_Click", null, EventArgs.Empty), Station("12"), d =>
+                {
+                    ((ComboBox)Feld(d, "comboBoxSchadensklasse")).SelectedIndex = 0;
+                    ((ListBox)Feld(d, "listBoxGruppePanelZustand")).SelectedIndex = 3;
+                    ListBox codes = (ListBox)Feld(d, "listBoxSteuerkürzel");
+                    codes.SelectedIndex = codes.Items.Cast<object>().ToList().FindIndex(c => c.ToString().StartsWith("QVN"));
+                    Eingabe(d, "textBoxNumZusatz", "300");
+                    Klick(d, "buttonFotoOK");
+                });
+                Assert.Equal("QVN", P.DB.db.T_FeststellungenKKSP_2005[0].S_SteuerZustandsKürzel);
+                Assert.Equal("Nennweitenveränderung 300mm", P.DB.db.T_FeststellungenKKSP_2005[0].S_Langtext);
+            }
+            finally { V.Player.ClosePlayer(); Schließen(f, datei); Directory.Delete(Path.GetDirectoryName(beispiel), true); }
+        }
+
         // An EN-based project as it comes in (NeueAnlegen knows only the older formats): one
         // inspection and a property per catalogue group, of the control types 1 to 7.
         static void ENProjekt(string format)

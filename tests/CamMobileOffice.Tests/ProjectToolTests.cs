@@ -99,7 +99,8 @@ namespace CamMobileOffice.Tests
             ProjektAufteilen pa = Aufteilen();
             Feld<CheckBox>(pa, "cbExportFile").Checked = false;
             // Room for Projekt.kdb and one video and a half: U2 opens the second disc, U3 joins it.
-            Feld<TextBox>(pa, "tbDVDGröße").Text = ((kdb + video * 1.5) / 1048576D).ToString();
+            double größe = (kdb + video * 1.5) / 1048576D;
+            Feld<TextBox>(pa, "tbDVDGröße").Text = größe.ToString();
             Rufe(pa, "bUpdate_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "1", "2", "2" }, Datenträger(pa));
             Assert.Equal(2, Feld<ComboBox>(pa, "cbDVDAuswahl").Items.Count);
@@ -110,6 +111,18 @@ namespace CamMobileOffice.Tests
             Assert.Equal(new[] { "Projekt.kdb", "U2.mpg", "U3.mpg" }, Dateien(Path.Combine(disk2, "Beispiel")));
             DS kopie = Lies(Path.Combine(disk2, "Beispiel"));
             Assert.Equal(new[] { "DVD1", "DVD2", "DVD2" }, Untersuchungen(kopie).Select(u => u.S_Datenträgerbezeichnung));
+
+            // With the export on, the folders for disc 1 and then disc 2 (in the folder the dialog
+            // offers) each get the export files. The same size is typed each time in the current
+            // culture, which the ISYBAU export sets to German.
+            Feld<CheckBox>(pa, "cbExportFile").Checked = true;
+            foreach (int i in new[] { 0, 1 })
+            {
+                Feld<TextBox>(pa, "tbDVDGröße").Text = größe.ToString();
+                Feld<ComboBox>(pa, "cbDVDAuswahl").SelectedIndex = i;
+                Bediene(() => Rufe(pa, "bBrennOrdnerErstellen_Click", null, EventArgs.Empty), Bestätige);
+            }
+            Assert.Equal(Dateien(Path.Combine(projekt, "Disk1", "Beispiel")).Where(n => !n.EndsWith(".mpg")), Dateien(Path.Combine(projekt, "Disk2", "Beispiel")).Where(n => !n.EndsWith(".mpg")));
         }
 
         [Fact]

@@ -1128,10 +1128,11 @@ namespace CamMobileOffice.B
 			try
 			{
 				double dvdgröße = Convert.ToDouble(tbDVDGröße.Text);
-				// Export files are written only when the disc size differs from the one recorded
-				// at the last export, and the field starts at 0. A second burn or folder copy at
-				// the same size skips the export and reuses the file paths kept in the fields.
-				if (dvdgröße!=aktGrösse && cbExportFile.Checked)
+				// Export files are written for each folder copy, and for a burn only when the disc
+				// size differs from the one recorded at the last export; the field starts at 0. A
+				// second burn at the same size skips the export and reuses the file paths kept in
+				// the fields.
+				if ((ordner || dvdgröße!=aktGrösse) && cbExportFile.Checked)
 				{
 					if (DB.AktAustauschFormat=="ATVM143-1999")
 					{

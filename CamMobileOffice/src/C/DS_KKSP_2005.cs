@@ -281,6 +281,7 @@ namespace CamMobileOffice.C {
             public int S_GruppeNr { get { return ((int)(this[this.tableT_Steuerkürzel.S_GruppeNrColumn])); } }
             public string S_NumZusatzKommentar { get { try { return ((string)(this[this.tableT_Steuerkürzel.S_NumZusatzKommentarColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("Der Wert kann nicht ermittelt werden, da er DBNull ist.", e); } } }
             public bool IsS_NumZusatzKommentarNull() { return this.IsNull(this.tableT_Steuerkürzel.S_NumZusatzKommentarColumn); }
+            public string S_NumZusatzEinheit { get { try { return ((string)(this[this.tableT_Steuerkürzel.S_NumZusatzEinheitColumn])); } catch (InvalidCastException e) { throw new StrongTypingException("Der Wert kann nicht ermittelt werden, da er DBNull ist.", e); } } }
             public bool IsS_NumZusatzEinheitNull() { return this.IsNull(this.tableT_Steuerkürzel.S_NumZusatzEinheitColumn); }
         }
 

@@ -1389,12 +1389,17 @@ namespace CamMobileOffice.F
 		/// <summary>
 		/// Rebuilds the finding text in textBoxAtvText from scratch. It combines the selected code
 		/// row, the value, the step 3 and 4 texts, the clock position, and for one user code also
-		/// the class and K6 texts. All four step lists need a selection, and AktKürzelListePos must
-		/// point at a row; only listBoxZS4_SelectedIndexChanged sets it. Each call overwrites
-		/// manual edits in textBoxAtvText.
+		/// the class and K6 texts. Until step 4 is chosen (which needs the other three steps) it
+		/// does nothing, as AktKürzelListePos points at a row only once
+		/// listBoxZS4_SelectedIndexChanged sets it. Each call overwrites manual edits in
+		/// textBoxAtvText.
 		/// </summary>
 		private void LangtextErzeugen()
 		{
+			if(this.listBoxZS4.SelectedIndex == -1)
+			{
+				return;
+			}
 			String AktSuchZeichen1 = this.listBoxZS1.Items[this.listBoxZS1.SelectedIndex].ToString().Substring(0,1);
 			String AktSuchZeichen2 = this.listBoxZS2.Items[this.listBoxZS2.SelectedIndex].ToString().Substring(0,1);
 			String AktSuchZeichen3 = this.listBoxZS3.Items[this.listBoxZS3.SelectedIndex].ToString().Substring(0,1);
@@ -2828,6 +2833,7 @@ namespace CamMobileOffice.F
 				if(!CamMobileOffice.C.DB.db_KKSP_2005.T_Steuerkürzel[i].IsS_NumZusatzKommentarNull() && !CamMobileOffice.C.DB.db_KKSP_2005.T_Steuerkürzel[i].IsS_NumZusatzEinheitNull())
 				{
 					ConfigPanelNumZusatz(true, CamMobileOffice.C.DB.db_KKSP_2005.T_Steuerkürzel[i].S_NumZusatzKommentar, "");
+					TextFormatStr = CamMobileOffice.C.DB.db_KKSP_2005.T_Steuerkürzel[i].S_Langtext + " {0}" + CamMobileOffice.C.DB.db_KKSP_2005.T_Steuerkürzel[i].S_NumZusatzEinheit;
 					ConfigPanelTextZusatz(true, CamMobileOffice.C.DB.db_KKSP_2005.T_Steuerkürzel[i].S_Langtext, CamMobileOffice.C.DB.db_KKSP_2005.T_Steuerkürzel[i].S_Langtext);
 				}
 				else
@@ -2841,6 +2847,7 @@ namespace CamMobileOffice.F
 				if(!CamMobileOffice.C.DB.db_My_KKSP_2005.T_Steuerkürzel[i].IsS_NumZusatzKommentarNull() && !CamMobileOffice.C.DB.db_My_KKSP_2005.T_Steuerkürzel[i].IsS_NumZusatzEinheitNull())
 				{
 					ConfigPanelNumZusatz(true, CamMobileOffice.C.DB.db_My_KKSP_2005.T_Steuerkürzel[i].S_NumZusatzKommentar, "");
+					TextFormatStr = CamMobileOffice.C.DB.db_My_KKSP_2005.T_Steuerkürzel[i].S_Langtext + " {0}" + CamMobileOffice.C.DB.db_My_KKSP_2005.T_Steuerkürzel[i].S_NumZusatzEinheit;
 					ConfigPanelTextZusatz(true, CamMobileOffice.C.DB.db_My_KKSP_2005.T_Steuerkürzel[i].S_Langtext, CamMobileOffice.C.DB.db_My_KKSP_2005.T_Steuerkürzel[i].S_Langtext);
 				}	
 				else
