@@ -250,11 +250,11 @@ namespace CamMobileOffice.Tests
         {
             string datei;
             MainForm f = NeuesProjekt("KKSP-2005", out datei);
-            string beispiel = BeispielKopie();
             try
             {
-                // Foto + OK takes a still, so the inspection comes from a video, which plays.
-                ((OpenFileDialog)Programm.Feld("openFileDialog1").GetValue(f)).FileName = Path.Combine(Path.GetDirectoryName(beispiel), "U1.mpg");
+                // Foto + OK takes a still, so the inspection comes from a video (the import copies the
+                // sample's), which plays.
+                ((OpenFileDialog)Programm.Feld("openFileDialog1").GetValue(f)).FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Beispiel", "U1.mpg");
                 Modal(() => Programm.Rufe(f, "mINeueUntersuchung_Click", null, EventArgs.Empty), d => Knopf(d, "Open").PerformClick());
                 V.Player.OpenPlayer(P.DB.AktProjektPfad + "\\U" + MainForm.AktUntersuchungNr + ".mpg");
 
@@ -272,7 +272,7 @@ namespace CamMobileOffice.Tests
                 Assert.Equal("QVN", P.DB.db.T_FeststellungenKKSP_2005[0].S_SteuerZustandsKürzel);
                 Assert.Equal("Nennweitenveränderung 300mm", P.DB.db.T_FeststellungenKKSP_2005[0].S_Langtext);
             }
-            finally { V.Player.ClosePlayer(); Schließen(f, datei); Directory.Delete(Path.GetDirectoryName(beispiel), true); }
+            finally { V.Player.ClosePlayer(); Schließen(f, datei); }
         }
 
         // An EN-based project as it comes in (NeueAnlegen knows only the older formats): one
